@@ -1,0 +1,13 @@
+namespace RenveTra.Enum
+{
+
+    /// <summary>
+    /// brutto is 0, so an unset field of this type reads as brutto.
+    /// </summary>
+    public enum PricesTypes
+    {
+        brutto,
+        netto
+    }
+
+}

@@ -1,0 +1,10 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace RenveTra.View
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ProductDetailsPage : ContentPage
+    {
+    }
+}

@@ -1,0 +1,245 @@
+namespace RenveTra.ViewModel
+{
+	using System;
+	using System.Linq;
+	using Xamarin.Forms;
+	using Model;
+	using Common;
+	using Helpers;
+	using Service;
+	using SQLite;
+	using Model.DataBase;
+	using View;
+
+	public class LoginViewModel : BaseViewModel
+	{
+		private readonly IExchangeData _exchangeData;
+		private IRepository<ServerApi> _serverApi;
+		private IRepository<User> _users;
+		private ServerApi _tempApiServer;
+
+		public DelegateCommand<Object> LoginCommand { get; set; }
+		public DelegateCommand<Object> ServerDisconnectCommand { get; set; }
+
+		private string serverAddress;
+
+		public string ServerAddress
+		{
+			get
+			{
+				return serverAddress;
+			}
+			set
+			{
+				serverAddress = value;
+				OnPropertyChanged("ServerAddress");
+			}
+		}
+
+		private string userName;
+
+		public string UserName
+		{
+			get
+			{
+				return userName;
+			}
+			set
+			{
+				userName = value;
+				OnPropertyChanged("UserName");
+			}
+		}
+
+		private string password;
+
+		public string Password
+		{
+			get
+			{
+				return password;
+			}
+			set
+			{
+				password = value;
+				OnPropertyChanged("Password");
+			}
+		}
+
+		public LoginViewModel(IExchangeData exchangeData)
+		{
+			_exchangeData = exchangeData;
+
+			LoginCommand = new DelegateCommand<Object>(LoginAction);
+			ServerDisconnectCommand = new DelegateCommand<Object>(ServerDisconnectAction);
+		}
+
+		public async void Execute()
+		{
+			ProgressBarIsVisible = true;
+
+			_tempApiServer = null;
+
+			try
+			{
+				ServerAddress = StorageGlobal.CurrentServerFullAddress;
+			}
+			finally
+			{
+				ProgressBarIsVisible = false;
+			}
+		}
+
+		private void ServerDisconnectAction(Object obj)
+		{
+			StorageGlobal.CurrentServerId = String.Empty;
+			StorageGlobal.CurrentAccountToken = null;
+			StorageGlobal.CurrentAccountName = null;
+
+			Application.Current.MainPage = new ServerConfigPage(string.Empty);
+		}
+
+		public async void LoginAction(Object obj)
+		{
+			var isOk = false;
+			if (string.IsNullOrEmpty(UserName) || string.IsNullOrEmpty(Password))
+			{
+				 await Application.Current.MainPage.DisplayAlert("Uwaga", "Należy podać użytkownika i hasło.", "OK");
+				 return;
+			}
+
+			try
+			{
+				ProgressBarIsVisible = true;
+
+				try
+				{
+					var sessionId = string.Empty;
+					try
+					{
+						sessionId = await _exchangeData.LoginMobileEx(StorageGlobal.CurrentAccountName, StorageGlobal.CurrentAccountToken, UserName, Password);
+					}
+					catch (System.Exception ex)
+					{
+						await Application.Current.MainPage.DisplayAlert("Błąd logowania", ex.Message + "\r\n" + (ex.InnerException?.Message), "OK");
+						return;
+					}
+					if (!string.IsNullOrEmpty(sessionId))
+					{
+						StorageGlobal.SessionId = sessionId;
+
+						var kodInstalacji = await _exchangeData.SELTENIXGuidPobierz();
+
+						if (kodInstalacji != null) // SELTENIX
+						{
+							_serverApi = new Repository<ServerApi>(_sqliteConnection, "Config");
+
+							var existsServer = await _serverApi.Get(x => x.KodInstalacji == kodInstalacji);
+							if (existsServer != null && existsServer.Count > 0)
+							{
+								var tName1 = new Uri(StorageGlobal.CurrentServerFullAddress);
+								var curr = existsServer.First().ServerId;
+								StorageGlobal.CurrentServerId = curr.ToString();
+
+								var tempServer = existsServer.First();
+								tempServer.ServerAddress = string.Format("{0}://{1}", tName1.Scheme, tName1.Host);
+								tempServer.ServerPort = tName1.Port.ToString();
+								await _serverApi.Update(tempServer, true);
+							}
+							else
+							{
+								var aa = Guid.NewGuid();
+								StorageGlobal.CurrentServerId = aa.ToString();
+
+								if (StorageGlobal.IsAzure)
+								{
+									var tName1 = new Uri(StorageGlobal.CurrentServerFullAddress);
+									await _serverApi.Insert(new ServerApi()
+									{
+										ServerId = aa,
+										AccountName = StorageGlobal.CurrentAccountName,
+										AccountToken = StorageGlobal.CurrentAccountToken,
+										ServerAddress = string.Format("{0}://{1}", tName1.Scheme, tName1.Host),
+										ServerPort = tName1.Port.ToString(),
+										KodInstalacji = kodInstalacji
+									}, true);
+								}
+								else
+								{
+									await _serverApi.Insert(new ServerApi()
+									{
+										ServerId = aa,
+										AccountName = StorageGlobal.CurrentAccountName,
+										AccountToken = StorageGlobal.CurrentAccountToken,
+										ServerAddress = ServerAddress,
+										ServerPort = StorageGlobal.CurrentServerPort,
+										KodInstalacji = kodInstalacji
+									}, true);
+								}
+
+							}
+						}
+
+						StorageGlobal.CurrentLoginData = new CurrentLoginData()
+						{
+							ServerAccountName = StorageGlobal.CurrentAccountName,
+							ServerToken = StorageGlobal.CurrentAccountToken,
+							UserLogin = UserName,
+							UserPassword = Password
+						};
+
+						var currentServerId = Guid.Parse(StorageGlobal.CurrentServerId);
+
+						_users = new Repository<User>(_sqliteConnection, "Config");
+
+						var existsUser = await _users.Get(x => x.UserName == this.UserName && x.ServerId == currentServerId);
+						if (existsUser != null && existsUser.Count > 0)
+						{
+							var aa = existsUser.First().UserId;
+							StorageGlobal.CurrentUserId = aa.ToString();
+							StorageGlobal.CurrentDatabaseName = existsUser.First().DataBaseName;
+
+							var tempUser = existsUser.First();
+							tempUser.Password = this.Password;
+
+							await _users.Update(tempUser, true);
+						}
+						else
+						{
+							var bb = Guid.NewGuid();
+							var cc = Guid.NewGuid().ToString().Replace("-", "");
+
+							var aa = await _users.Insert(new User()
+							{
+								DataBaseName = cc,
+								LastUpdate = null,
+								Password = Password,
+								ServerId = currentServerId,
+								UserId = bb,
+								UserName = UserName
+							}, true);
+							StorageGlobal.CurrentUserId = bb.ToString();
+							StorageGlobal.CurrentDatabaseName = cc;
+						}
+
+						isOk = true;
+					}
+					else
+					{
+						await Application.Current.MainPage.DisplayAlert("Uwaga", "Nieprawidłowa nazwa użytkownika i/lub hasło.", "OK");
+					}
+				}
+				finally
+				{
+					ProgressBarIsVisible = false;
+				}
+			}
+			catch
+			{
+			}
+
+			if (isOk)
+				Application.Current.MainPage = new MasterPage();
+		}
+	}
+}
