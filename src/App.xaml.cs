@@ -6,6 +6,7 @@ namespace RenveTra
     using Helpers;
     using Model;
     using View;
+    using ViewModel;
     using ViewModel.Common;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
@@ -76,6 +77,14 @@ namespace RenveTra
 
             if (StorageGlobal.LastRunAppInfo != null)
             {
+                // After an upgrade the notice is the only page and the run is not recorded, so it
+                // shows on every start until the app is reinstalled.
+                if (StorageGlobal.LastRunAppInfo.Version < currentApplicationVersion)
+                {
+                    MainPage = new RunAppInfoPage(currentApplicationVersion, StorageGlobal.LastRunAppInfo.Version);
+                    return;
+                }
+
                 StorageGlobal.LastRunAppInfo = new AppInfo { Version = currentApplicationVersion, LastRun = DateTime.Now };
             }
             else

@@ -7,7 +7,8 @@ namespace RenveTra.Enum
     public enum PricesTypes
     {
         brutto,
-        netto
+        netto,
+        nie_wyswietlaj_cen_wogole
     }
 
 }

@@ -15,6 +15,8 @@ using RenveTra.ServiceReference_Main;
 using RenveTra.SQLite;
 using Xamarin.Forms;
 using OrderItem = RenveTra.Model.DataBase.OrderItem;
+using Kontrahent = RenveTra.Model.Kontrahent;
+using PozycjaZamowienia = RenveTra.ServiceReference_Main.PozycjaZamowienia;
 
 namespace RenveTra.Helpers
 {
@@ -255,10 +257,13 @@ namespace RenveTra.Helpers
                         _zdjeciaTowarow = new Repository<ZdjecieTowaru>(sqlConnection, StorageGlobal.CurrentDatabaseName);
 
                         // Port and integration settings are fetched before any order or data call
-                        // that relies on them.
-                        await exchangeData.PobierzPortJakPotrzeba();
+                        // that relies on them; demo mode calls no server.
+                        if (!isDemo)
+                        {
+                            await exchangeData.PobierzPortJakPotrzeba();
 
-                        await exchangeData.PobierzIntegracje();
+                            await exchangeData.PobierzIntegracje();
+                        }
 
                         #region aktualizuj wysyłane zamówienia
 
@@ -458,7 +463,7 @@ namespace RenveTra.Helpers
                                 towaryDoSynchronizowaniaZdjecia, 
                                 fullSync ? null : user.LastUpdate, 
                                 writer,
-                                getBaseZise: true);
+                                tylkoDomysle: true);
 
                             if (zdjeciaPobierz != null && zdjeciaPobierz.ZdjeciaTowarowList != null
                                 && zdjeciaPobierz.ZdjeciaTowarowList.Count > 0)

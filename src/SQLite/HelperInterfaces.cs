@@ -1,6 +1,6 @@
 using RenveTra.Model.DataBase;
 using RenveTra.Model.DTO;
-using SQLite.Net.Async;
+using SQLite;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
@@ -10,7 +10,7 @@ using System.Threading.Tasks;
 namespace RenveTra.SQLite
 {
     /// <summary>
-    /// The new() constraint is needed because SQLite.Net creates row objects itself.
+    /// The new() constraint is needed because sqlite-net creates row objects itself.
     /// </summary>
     public interface IRepository<T> where T : class, new()
     {

@@ -3,8 +3,9 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using RenveTra.Model;
 using RenveTra.ServiceReference_Main;
-using RenveTra.Helpers.Delegates;
+using static RenveTra.Helpers.Delegates;
 using Attachment = RenveTra.ServiceReference_Main.Attachment;
+using Zamowienie = RenveTra.ServiceReference_Main.Zamowienie;
 
 namespace RenveTra.Service
 {

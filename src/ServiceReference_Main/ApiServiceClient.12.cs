@@ -1,6 +1,4 @@
 namespace RenveTra.ServiceReference_Main {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ApiServiceClient : System.ServiceModel.ClientBase<IApiService>, IApiService {
         private void OnParametry_PobierzWszystkieKategorieCompleted(object state) {
             if ((this.Parametry_PobierzWszystkieKategorieCompleted != null)) {

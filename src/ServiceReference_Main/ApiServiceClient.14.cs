@@ -1,4 +1,3 @@
-using RenveTra.Services.Obsolete;
 
 namespace RenveTra.ServiceReference_Main {
     

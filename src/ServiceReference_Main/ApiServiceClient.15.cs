@@ -1,8 +1,6 @@
 namespace RenveTra.ServiceReference_Main {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ApiServiceClient : System.ServiceModel.ClientBase<IApiService>, IApiService {
         
         public void Handel_DodajNoweZamowienieOdOdbiorcyExtAsync(string sessionId, ZamowienieOdOdbiorcyExt zamowienie, Handel_DodajNoweZamowienieOdOdbiorcyExt_Parametry parametry, object userState) {

@@ -1,7 +1,5 @@
 namespace RenveTra.ServiceReference_Main {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ApiServiceClient : System.ServiceModel.ClientBase<IApiService>, IApiService {
 
         /// <remarks/>

@@ -3,7 +3,7 @@ namespace RenveTra.ServiceReference_Main {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference_Main.IApiService")]
-    public interface IApiService {
+    public partial interface IApiService {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IApiService/Kontrahenci_AktualizujGrupe", ReplyAction="http://tempuri.org/IApiService/Kontrahenci_AktualizujGrupeResponse")]
         System.IAsyncResult BeginKontrahenci_AktualizujGrupe(string sessionId, int id, RenveTra.ServiceReference_Main.GrupaKontrahenta grupaKontrahenta, System.AsyncCallback callback, object asyncState);
@@ -630,66 +630,6 @@ namespace RenveTra.ServiceReference_Main {
         System.IAsyncResult BeginSys_WykonajElementRozwiazania(string sessionId, string nazwaRozwiazania, string nazwaElementu, string obiektWejsciowy, System.Collections.Generic.List<RenveTra.ServiceReference_Main.ParametrWykonania> parametry, System.AsyncCallback callback, object asyncState);
         
         string EndSys_WykonajElementRozwiazania(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IApiService/Finanse_PobierzListeWalut", ReplyAction="http://tempuri.org/IApiService/Finanse_PobierzListeWalutResponse")]
-        System.IAsyncResult BeginFinanse_PobierzListeWalut(string sessionId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.Generic.List<RenveTra.ServiceReference_Main.Waluta> EndFinanse_PobierzListeWalut(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IApiService/Finanse_PobierzKursWalutyNBP", ReplyAction="http://tempuri.org/IApiService/Finanse_PobierzKursWalutyNBPResponse")]
-        System.IAsyncResult BeginFinanse_PobierzKursWalutyNBP(string sessionId, int idWaluty, System.DateTime data, System.AsyncCallback callback, object asyncState);
-        
-        RenveTra.ServiceReference_Main.KursWaluty EndFinanse_PobierzKursWalutyNBP(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IApiService/Finanse_DodajNowyDokumentFinansowy", ReplyAction="http://tempuri.org/IApiService/Finanse_DodajNowyDokumentFinansowyResponse")]
-        System.IAsyncResult BeginFinanse_DodajNowyDokumentFinansowy(string sessionId, RenveTra.ServiceReference_Main.DokumentFinansowy dokumentFinansowy, System.AsyncCallback callback, object asyncState);
-        
-        long EndFinanse_DodajNowyDokumentFinansowy(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IApiService/Handel_PobierzZamowieniePoId", ReplyAction="http://tempuri.org/IApiService/Handel_PobierzZamowieniePoIdResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiValidationFault), Action="http://tempuri.org/IApiService/Handel_PobierzZamowieniePoIdApiValidationFaultFaul" +
-            "t", Name="ApiValidationFault", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.ServiceContracts.In" +
-            "terfaces3")]
-        System.IAsyncResult BeginHandel_PobierzZamowieniePoId(string sessionId, long id, System.AsyncCallback callback, object asyncState);
-        
-        RenveTra.ServiceReference_Main.Zamowienie EndHandel_PobierzZamowieniePoId(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IApiService/Handel_PobierzDefinicjeSklepow", ReplyAction="http://tempuri.org/IApiService/Handel_PobierzDefinicjeSklepowResponse")]
-        System.IAsyncResult BeginHandel_PobierzDefinicjeSklepow(string sessionId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.Generic.List<RenveTra.ServiceReference_Main.DefinicjaSklepu> EndHandel_PobierzDefinicjeSklepow(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IApiService/Handel_PobierzLokalizacjeHandlowe", ReplyAction="http://tempuri.org/IApiService/Handel_PobierzLokalizacjeHandloweResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiValidationFault), Action="http://tempuri.org/IApiService/Handel_PobierzLokalizacjeHandloweApiValidationFaultF" +
-            "ault", Name="ApiValidationFault", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.ServiceContracts.In" +
-            "terfaces3")]
-        System.IAsyncResult BeginHandel_PobierzLokalizacjeHandlowe(string sessionId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.Generic.List<RenveTra.ServiceReference_Main.LokalizacjaHandlowa> EndHandel_PobierzLokalizacjeHandlowe(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IApiService/Handel_PobierzZamowieniePoNumerzeWSklepie", ReplyAction="http://tempuri.org/IApiService/Handel_PobierzZamowieniePoNumerzeWSklepieResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiValidationFault), Action="http://tempuri.org/IApiService/Handel_PobierzZamowieniePoNumerzeWSklepieApiVali" +
-            "dationFaultFault", Name="ApiValidationFault", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.ServiceContracts.In" +
-            "terfaces3")]
-        System.IAsyncResult BeginHandel_PobierzZamowieniePoNumerzeWSklepie(string sessionId, string numerZamowieniaWSklepie, int idDefinicjiSklepu, System.AsyncCallback callback, object asyncState);
-        
-        RenveTra.ServiceReference_Main.Zamowienie EndHandel_PobierzZamowieniePoNumerzeWSklepie(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IApiService/Handel_DodajNoweZamowienie", ReplyAction="http://tempuri.org/IApiService/Handel_DodajNoweZamowienieResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiValidationFault), Action="http://tempuri.org/IApiService/Handel_DodajNoweZamowienieApiValidationFaultFault", Name="ApiValidationFault", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.ServiceContracts.In" +
-            "terfaces3")]
-        System.IAsyncResult BeginHandel_DodajNoweZamowienie(string sessionId, RenveTra.ServiceReference_Main.Zamowienie zamowienie, bool zarezerwujTowar, System.AsyncCallback callback, object asyncState);
-        
-        long EndHandel_DodajNoweZamowienie(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IApiService/Handel_DodajNoweZamowienieOdOdbiorcyExt", ReplyAction="http://tempuri.org/IApiService/Handel_DodajNoweZamowienieOdOdbiorcyExtRespon" +
-            "se")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiValidationFault), Action="http://tempuri.org/IApiService/Handel_DodajNoweZamowienieOdOdbiorcyExtApiValidat" +
-            "ionFaultFault", Name="ApiValidationFault", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.ServiceContracts.In" +
-            "terfaces3")]
-        System.IAsyncResult BeginHandel_DodajNoweZamowienieOdOdbiorcyExt(string sessionId, RenveTra.ServiceReference_Main.ZamowienieOdOdbiorcyExt zamowienie, RenveTra.ServiceReference_Main.Handel_DodajNoweZamowienieOdOdbiorcyExt_Parametry parametry, System.AsyncCallback callback, object asyncState);
-        
-        long EndHandel_DodajNoweZamowienieOdOdbiorcyExt(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IApiService/Handel_AktualizujZamowienieOdOdbiorcyExt", ReplyAction="http://tempuri.org/IApiService/Handel_AktualizujZamowienieOdOdbiorcyExtRespon" +
             "se")]

@@ -9,7 +9,7 @@ namespace RenveTra.ServiceReference_Main {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Zamowienie", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.Server.Entities3")]
-    public class Zamowienie : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Zamowienie : object, System.ComponentModel.INotifyPropertyChanged {
         
         private RenveTra.ServiceReference_Main.Adres AdresDostawyField;
         
@@ -936,7 +936,7 @@ namespace RenveTra.ServiceReference_Main {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DefinicjaSklepu", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.Server.Entities3")]
-    public class DefinicjaSklepu : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class DefinicjaSklepu : object, System.ComponentModel.INotifyPropertyChanged {
         
         private bool CzyAktywnaField;
         
@@ -1014,7 +1014,7 @@ namespace RenveTra.ServiceReference_Main {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LokalizacjaHandlowa", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.Server.Entities3")]
-    public class LokalizacjaHandlowa : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class LokalizacjaHandlowa : object, System.ComponentModel.INotifyPropertyChanged {
         
         private long IdLokalizacjiField;
         

@@ -2,7 +2,7 @@ namespace RenveTra.ServiceReference_Main {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ZamowienieOdOdbiorcyExt", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.Server.Entities3")]
-    public class ZamowienieOdOdbiorcyExt : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ZamowienieOdOdbiorcyExt : object, System.ComponentModel.INotifyPropertyChanged {
         
         private Adres AdresDostawyField;
         
@@ -752,7 +752,7 @@ namespace RenveTra.ServiceReference_Main {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Handel_DodajNoweZamowienieOdOdbiorcyExt_Parametry", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.Server.Entities3")]
-    public class Handel_DodajNoweZamowienieOdOdbiorcyExt_Parametry : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Handel_DodajNoweZamowienieOdOdbiorcyExt_Parametry : object, System.ComponentModel.INotifyPropertyChanged {
         
         private bool zarezerwujTowarField;
         

@@ -1,6 +1,5 @@
 using System;
 using Newtonsoft.Json;
-using Rest = RenveTra.Services.Obsolete;
 
 
 namespace RenveTra.ServiceReference_Main {
@@ -28,7 +27,7 @@ namespace RenveTra.ServiceReference_Main {
     /// <summary>
     /// IApiService
     /// </summary>
-    public interface IApiService {
+    public partial interface IApiService {
         /// <summary>
         /// Each Begin/End pair marked AsyncPattern = true forms one service operation. WCF pairs
         /// the halves by name, so renaming either one breaks the contract. The Action and
@@ -80,6 +79,9 @@ namespace RenveTra.ServiceReference_Main {
         /// </summary>
         [System.ServiceModel.OperationContractAttribute(AsyncPattern = true, Action = "http://tempuri.org/IApiService/Handel_PobierzZamowieniePoId", ReplyAction = "http://tempuri.org/IApiService/Handel_PobierzZamowieniePoIdResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiWyjatek), Action = "http://tempuri.org/IApiService/Handel_PobierzZamowieniePoIdApiWyjatekFault", Name = "ApiWyjatek", Namespace = "http://schemas.datacontract.org/2004/07/SELTENIX.ApiUslugi.Api")]
+        [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiValidationFault), Action="http://tempuri.org/IApiService/Handel_PobierzZamowieniePoIdApiValidationFaultFaul" +
+            "t", Name="ApiValidationFault", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.ServiceContracts.In" +
+            "terfaces3")]
         System.IAsyncResult BeginHandel_PobierzZamowieniePoId(string sessionId, long id, System.AsyncCallback callback, object asyncState);
         
         /// <summary>
@@ -99,6 +101,9 @@ namespace RenveTra.ServiceReference_Main {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern = true, Action = "http://tempuri.org/IApiService/Handel_PobierzLokalizacjeHandlowe", ReplyAction = "http://tempuri.org/IApiService/Handel_PobierzLokalizacjeHandloweResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiWyjatek), Action = "http://tempuri.org/IApiService/Handel_PobierzLokalizacjeHandloweApiWyjatekFault", Name = "ApiWyjatek", Namespace = "http://schemas.datacontract.org/2004/07/SELTENIX.ApiUslugi.Api")]
+        [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiValidationFault), Action="http://tempuri.org/IApiService/Handel_PobierzLokalizacjeHandloweApiValidationFaultF" +
+            "ault", Name="ApiValidationFault", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.ServiceContracts.In" +
+            "terfaces3")]
         System.IAsyncResult BeginHandel_PobierzLokalizacjeHandlowe(string sessionId, System.AsyncCallback callback, object asyncState);
         
         System.Collections.Generic.List<LokalizacjaHandlowa> EndHandel_PobierzLokalizacjeHandlowe(System.IAsyncResult result);
@@ -110,6 +115,9 @@ namespace RenveTra.ServiceReference_Main {
         [System.ServiceModel.OperationContractAttribute(AsyncPattern = true, Action = "http://tempuri.org/IApiService/Handel_PobierzZamowieniePoNumerzeWSklepie", ReplyAction = "http://tempuri.org/IApiService/Handel_PobierzZamowieniePoNumerzeWSklepieResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiWyjatek), Action = "http://tempuri.org/IApiService/Handel_PobierzZamowieniePoNumerzeWSklepieApiWyjatekF" +
             "ault", Name = "ApiWyjatek", Namespace = "http://schemas.datacontract.org/2004/07/SELTENIX.ApiUslugi.Api")]
+        [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiValidationFault), Action="http://tempuri.org/IApiService/Handel_PobierzZamowieniePoNumerzeWSklepieApiVali" +
+            "dationFaultFault", Name="ApiValidationFault", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.ServiceContracts.In" +
+            "terfaces3")]
         System.IAsyncResult BeginHandel_PobierzZamowieniePoNumerzeWSklepie(string sessionId, string numerZamowieniaWSklepie, int idDefinicjiSklepu, System.AsyncCallback callback, object asyncState);
         
         /// <summary>
@@ -123,6 +131,8 @@ namespace RenveTra.ServiceReference_Main {
         /// </summary>
         [System.ServiceModel.OperationContractAttribute(AsyncPattern = true, Action = "http://tempuri.org/IApiService/Handel_DodajNoweZamowienie", ReplyAction = "http://tempuri.org/IApiService/Handel_DodajNoweZamowienieResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiWyjatek), Action = "http://tempuri.org/IApiService/Handel_DodajNoweZamowienieApiWyjatekFault", Name = "ApiWyjatek", Namespace = "http://schemas.datacontract.org/2004/07/SELTENIX.ApiUslugi.Api")]
+        [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiValidationFault), Action="http://tempuri.org/IApiService/Handel_DodajNoweZamowienieApiValidationFaultFault", Name="ApiValidationFault", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.ServiceContracts.In" +
+            "terfaces3")]
         System.IAsyncResult BeginHandel_DodajNoweZamowienie(string sessionId, Zamowienie zamowienie, bool zarezerwujTowar, System.AsyncCallback callback, object asyncState);
         
         long EndHandel_DodajNoweZamowienie(System.IAsyncResult result);
@@ -134,6 +144,9 @@ namespace RenveTra.ServiceReference_Main {
         /// </summary>
         [System.ServiceModel.OperationContractAttribute(AsyncPattern = true, Action = "http://tempuri.org/IApiService/Handel_DodajNoweZamowienieOdOdbiorcyExt", ReplyAction = "http://tempuri.org/IApiService/Handel_DodajNoweZamowienieOdOdbiorcyExtResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiWyjatek), Action = "http://tempuri.org/IApiService/Handel_DodajNoweZamowienieOdOdbiorcyExtApiWyjatekFault", Name = "ApiWyjatek", Namespace = "http://schemas.datacontract.org/2004/07/SELTENIX.ApiUslugi.Api")]
+        [System.ServiceModel.FaultContractAttribute(typeof(RenveTra.ServiceReference_Main.ApiValidationFault), Action="http://tempuri.org/IApiService/Handel_DodajNoweZamowienieOdOdbiorcyExtApiValidat" +
+            "ionFaultFault", Name="ApiValidationFault", Namespace="http://schemas.datacontract.org/2004/07/SELTENIX.ERP.API.ServiceContracts.In" +
+            "terfaces3")]
         System.IAsyncResult BeginHandel_DodajNoweZamowienieOdOdbiorcyExt(string sessionId, ZamowienieOdOdbiorcyExt zamowienie, Handel_DodajNoweZamowienieOdOdbiorcyExt_Parametry parametry, System.AsyncCallback callback, object asyncState);
         
         /// <summary>

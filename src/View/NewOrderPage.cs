@@ -2,6 +2,7 @@ using System;
 using Corcav.Behaviors;
 using FFImageLoading.Svg.Forms;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 
 namespace RenveTra.View
 {
@@ -36,6 +37,9 @@ namespace RenveTra.View
             };
 
             NewOrder_Page = this;
+            INameScope nameScope = new NameScope();
+            NameScope.SetNameScope(this, nameScope);
+            nameScope.RegisterName("NewOrder_Page", this);
             Title = "Nowe zamówienie";
 
             var layoutRoot = new Grid();
@@ -367,7 +371,7 @@ namespace RenveTra.View
 
             ListView_PozycjeZamowienia.Footer = footer;
 
-            var itemTemplateLoader = new ItemTemplateLoader();
+            var itemTemplateLoader = new ItemCellTemplate();
             itemTemplateLoader.root = this;
             var itemTemplate = new DataTemplate(itemTemplateLoader.LoadDataTemplate);
             itemTemplateLoader.parentValues = new object[] { itemTemplate, ListView_PozycjeZamowienia, layoutRoot, this };

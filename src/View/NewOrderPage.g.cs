@@ -5,7 +5,21 @@ namespace RenveTra.View {
 
     public partial class NewOrderPage : ContentPage {
 
+        private global::RenveTra.View.NewOrderPage NewOrder_Page;
+
+        private global::Xamarin.Forms.ListView ListView_PozycjeZamowienia;
+
+        private global::Xamarin.Forms.Label SmallPlaceholder_OrderNumber;
+
+        private global::Xamarin.Forms.Entry Entry_OrderNumber;
+
+        private global::FFImageLoading.Svg.Forms.SvgCachedImage AddNewItemButton;
+
         private sealed partial class ItemCellTemplate {
+
+            internal object[] parentValues;
+
+            internal NewOrderPage root;
 
             private const string PageName = "NewOrder_Page";
 

@@ -29,6 +29,9 @@ namespace RenveTra.View
         {
             base.OnAppearing();
 
+            // OnDisappearing detaches the view model, and the page appears again after a page
+            // shown over it (the photo popup) or a return to the app, so it is attached here.
+            BindingContext = App.Locator.ProductDetailsViewModel;
             App.Locator.ProductDetailsViewModel.ProgressBarIsVisible = true;
 
             // Execute runs off the UI thread so the page can show before the load finishes.

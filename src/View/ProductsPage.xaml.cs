@@ -1,19 +1,13 @@
 using RenveTra.Control;
-using RenveTra.Data.Context;
-using RenveTra.Data.Remotes;
 using RenveTra.Effects;
 using RenveTra.Enum;
 using RenveTra.Helpers;
-using RenveTra.Helpers.Settings;
 using RenveTra.Model;
-using RenveTra.Protocol;
 using System;
 using System.Threading.Tasks;
 using Tasks = System.Threading.Tasks;
-using RenveTra.DataBinding;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using RenveTra.Api.RequestResult;
 using Plugin.DeviceInfo;
 
 

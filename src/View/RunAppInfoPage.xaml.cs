@@ -1,4 +1,3 @@
-using RenveTra.Model.Entities;
 using RenveTra.Service;
 using RenveTra.ViewModel;
 using Xamarin.Forms;

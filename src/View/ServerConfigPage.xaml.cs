@@ -9,7 +9,6 @@ namespace RenveTra.View
     using System.Collections.Generic;
     using Plugin.Settings.Abstractions;
     using Plugin.Settings;
-    using RenveTra.MessageWrapper;
 
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ServerConfigPage : ContentPage

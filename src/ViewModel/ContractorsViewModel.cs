@@ -388,7 +388,7 @@ namespace RenveTra.ViewModel
                                     // visible only through the progress text.
                                     if (Xamarin.Forms.Device.RuntimePlatform != Device.UWP)
                                     {
-                                        if (status != null)
+                                        if (string.IsNullOrEmpty(status))
                                             await App.Current.MainPage.DisplayAlert("Kontrahent", "Zsynchronizowano ceny dla kontrahenta", "Ok");
                                         else
                                             await App.Current.MainPage.DisplayAlert("Kontrahent", "Nie zsynchronizowano: " + status, "Ok");
@@ -418,7 +418,7 @@ namespace RenveTra.ViewModel
 
                                     if (Xamarin.Forms.Device.RuntimePlatform != Device.UWP)
                                     {
-                                        if (status != null)
+                                        if (string.IsNullOrEmpty(status))
                                             await App.Current.MainPage.DisplayAlert(
                                                 "Kontrahent", "Zsynchronizowano ceny dla kontrahenta", "Ok");
                                         else

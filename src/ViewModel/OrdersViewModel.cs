@@ -10,7 +10,6 @@ using RenveTra.Helpers;
 using RenveTra.Model;
 using RenveTra.Model.DataBase;
 using RenveTra.Model.DTO;
-using RenveTra.Model.Json;
 using RenveTra.Service;
 using RenveTra.ServiceReference_Main;
 using RenveTra.SQLite;
@@ -18,6 +17,10 @@ using RenveTra.View;
 using RenveTra.ViewModel.Common;
 using Newtonsoft.Json;
 using Xamarin.Forms;
+using Kontrahent = RenveTra.Model.Kontrahent;
+using PozycjaZamowienia = RenveTra.ServiceReference_Main.PozycjaZamowienia;
+using Towar = RenveTra.Model.Towar;
+using Zamowienie = RenveTra.ServiceReference_Main.Zamowienie;
 
 namespace RenveTra.ViewModel
 {
@@ -494,6 +497,7 @@ namespace RenveTra.ViewModel
                                         {
                                             List<PozycjaZamowienia> itemsS = pozycje.Select(p => new PozycjaZamowienia
                                             {
+                                                Rabat = (decimal)p.Discount,
                                                 CenaBrutto = (decimal)p.Brutto,
                                                 CenaNetto = (decimal)p.Netto,
                                                 IdJednostkiMiary = p.UnitId,

@@ -170,6 +170,7 @@ namespace RenveTra.ViewModel
                 Stan = Towar.StanMagazynowyZJednostka;
 
                 _towary = new Repository<Towar>(_sqliteConnection, StorageGlobal.CurrentDatabaseName);
+                _zdjecia = new Repository<ZdjecieTowaru>(_sqliteConnection, StorageGlobal.CurrentDatabaseName);
                 // A product is matched on both its id and its variant id, and only the first match
                 // is used.
                 var towary = await _towary.Get(x => x.IdTowaru == Towar.IdTowaru && x.IdWariantu == Towar.IdWariantu);
@@ -180,11 +181,12 @@ namespace RenveTra.ViewModel
                     var towar = towary.FirstOrDefault();
                     if (towar != null)
                     {
-                        // The price is the one for the current contractor; when there is none, the
-                        // price stays null.
+                        // The price is the one for the current contractor; when there is none, or
+                        // no contractor is chosen, the price stays null.
+                        var idKontrahenta = StorageGlobal.CurrentContractor?.IdKontrahenta;
                         var cena = (await _ceny.Get(x =>
                                 x.IdTowaru == towar.IdTowaru &&
-                                x.IdKontrahenta == StorageGlobal.CurrentContractor.IdKontrahenta))
+                                x.IdKontrahenta == idKontrahenta))
                             .FirstOrDefault();
                         
                         if (cena != null)

@@ -276,7 +276,7 @@ namespace RenveTra.ViewModel
             // The address is required only for the address-and-port type; the account name and
             // token are always required.
             if (
-                (string.IsNullOrEmpty(this.ServerAddress) && this.ConnectionType == ConnectionType.ServerPort) ||
+                (string.IsNullOrEmpty(this.ServerAddress) && this.ConnectionType == ConnectionType.ApplicationServer) ||
                 string.IsNullOrEmpty(this.AccountToken) || string.IsNullOrEmpty(this.AccountName))
             {
                 await Application.Current.MainPage.DisplayAlert("Uwaga", "Należy wypełnić wszystkie pola lub skorzystać z linku konfiguracyjnego dostarczonego przez Administratora systemu.", "OK");
@@ -294,7 +294,7 @@ namespace RenveTra.ViewModel
                 {                    
                     // An empty port in address-and-port mode is fetched from the dispatcher;
                     // CheckPortRequired records that the port came from there.
-                    if (string.IsNullOrEmpty(this.ServerPort) && this.ConnectionType == ConnectionType.ServerPort)
+                    if (string.IsNullOrEmpty(this.ServerPort) && this.ConnectionType == ConnectionType.ApplicationServer)
                     {                        
                         this.ProgressBarIsVisible = true;
                         this.ProgressBarText = "Pobieram port usługi";
@@ -333,7 +333,7 @@ namespace RenveTra.ViewModel
                     var guid = Guid.NewGuid().ToString();
                     var echo = string.Empty;
              
-                    if (this.ConnectionType == ConnectionType.ServerPort)
+                    if (this.ConnectionType == ConnectionType.ApplicationServer)
                     {
                         // ServerAddress is non-empty here because the validation above returns
                         // early for this connection type.

@@ -1,5 +1,5 @@
 using RenveTra.Enum;
-using SQLite.Net.Attributes;
+using SQLite;
 using System;
 
 namespace RenveTra.Model.DataBase
