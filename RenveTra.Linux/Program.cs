@@ -40,6 +40,7 @@ namespace RenveTra.Linux
             }
 
             Setup();
+            BackgroundSync.Start();
             Host.Run(() => new App(args.FirstOrDefault()), Console.In, Console.Out);
         }
     }

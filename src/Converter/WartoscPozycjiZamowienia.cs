@@ -9,6 +9,12 @@ namespace RenveTra.Converter
     {
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
+            // A template's cell is bound before it gets its line, with a null value.
+            if (value == null)
+            {
+                return 0;
+            }
+
             var pozycja = (PozycjaZamowienia)value;
             var cena = StorageGlobal.BasicSettings.PriceType == Enum.PricesTypes.netto ? pozycja.CenaNetto : pozycja.CenaBrutto;
             return Math.Round(cena * (100 - pozycja.Rabat) / 100, 2) * pozycja.Ilosc;

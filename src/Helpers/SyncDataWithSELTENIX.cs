@@ -567,7 +567,12 @@ namespace RenveTra.Helpers
                                             IdKontrahenta = kontrahenci.KontrahenciLista.FirstOrDefault().IdKontrahenta,
                                             Nazwa = kontrahenci.KontrahenciLista.FirstOrDefault().Nazwa,
                                             NazwaKrotka = kontrahenci.KontrahenciLista.FirstOrDefault().NazwaKrotka,
-                                            NIP = kontrahenci.KontrahenciLista.FirstOrDefault().NIP
+                                            NIP = kontrahenci.KontrahenciLista.FirstOrDefault().NIP,
+                                            AdresEmail = kontrahenci.KontrahenciLista.FirstOrDefault().AdresEmail,
+                                            NrTelefonu = kontrahenci.KontrahenciLista.FirstOrDefault().NrTelefonu,
+                                            AdresKodPocztowy = kontrahenci.KontrahenciLista.FirstOrDefault().AdresKodPocztowy,
+                                            AdresMiejscowosc = kontrahenci.KontrahenciLista.FirstOrDefault().AdresMiejscowosc,
+                                            AdresUlicaLokal = kontrahenci.KontrahenciLista.FirstOrDefault().AdresUlicaLokal
                                         };
 
                                     MessagingCenter.Send<object, Kontrahent>(

@@ -203,9 +203,10 @@ namespace RenveTra.ViewModel
 
             try
             {
-                // The repository is recreated on each load so it follows
+                // The repositories are recreated on each load so they follow
                 // StorageGlobal.CurrentDatabaseName if that changed since construction.
                 _kontrahenci = new Repository<Kontrahent>(_sqliteConnection, StorageGlobal.CurrentDatabaseName);
+                _ceny = new Repository<Cena>(_sqliteConnection, StorageGlobal.CurrentDatabaseName);
 
                 List<Kontrahent> list = null;
                 List<Int64?> synchronizowani = StorageGlobal.SynchronizowaniKontrahenci != null ? StorageGlobal.SynchronizowaniKontrahenci.ToList() : null;
@@ -215,7 +216,8 @@ namespace RenveTra.ViewModel
                 if (string.IsNullOrEmpty(search))
                     list = await _kontrahenci.Get(x => x.CzyUsuniety != "True");
                 else
-                    list = await _kontrahenci.Get(x => x.CzyUsuniety != "True" && (x.Nazwa.Contains(search) || x.NazwaKrotka.Contains(search) || x.NIP.Contains(search)));
+                    // Both sides in lower case, since sqlite-net's Contains (instr) is case-sensitive.
+                    list = await _kontrahenci.Get(x => x.CzyUsuniety != "True" && (x.Nazwa.ToLower().Contains(search.ToLower()) || x.NazwaKrotka.ToLower().Contains(search.ToLower()) || x.NIP.Contains(search)));
 
                 if (list != null && list.Count > 0)
                 {

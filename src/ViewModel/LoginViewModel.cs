@@ -171,7 +171,7 @@ namespace RenveTra.ViewModel
 										ServerId = aa,
 										AccountName = StorageGlobal.CurrentAccountName,
 										AccountToken = StorageGlobal.CurrentAccountToken,
-										ServerAddress = ServerAddress,
+										ServerAddress = StorageGlobal.CurrentServerAddress,
 										ServerPort = StorageGlobal.CurrentServerPort,
 										KodInstalacji = kodInstalacji
 									}, true);

@@ -135,8 +135,8 @@ namespace RenveTra.ViewModel
         {
             _globalFunctions = globalFunctions;
 
-            NumerZamowieniaCompletedCommand = new DelegateCommand<object>(ZmianaDatyAction);
-            UwagiCompletedCommand = new DelegateCommand<object>(ZmianaDatyAction);
+            NumerZamowieniaCompletedCommand = new DelegateCommand<object>(NumerZamowieniaCompletedAction);
+            UwagiCompletedCommand = new DelegateCommand<object>(UwagiCompletedAction);
             AddNewItemCommand = new DelegateCommand<object>(AddNewItemAction);
             RemoveItemCommand = new DelegateCommand<object>(RemoveItemAction);
             ItemTappedCommand = new DelegateCommand<object>(ItemTappedAction);
@@ -260,6 +260,10 @@ namespace RenveTra.ViewModel
         /// </summary>
         public async Task Disapp()
         {
+            // The orders list reloads when it appears again, also after a details page on the way
+            // cleared the flag.
+            StorageGlobal.CanExecute = true;
+
             if (_naglowek == null || !CanEdit)
             {
                 return;
@@ -280,16 +284,30 @@ namespace RenveTra.ViewModel
         }
 
         /// <summary>
-        /// Changed date, client number or notes: the order is saved to the buffer at once.
+        /// The picked date goes to the order header; the buffer gets it when the page is left.
         /// </summary>
-        public async void ZmianaDatyAction(object obj)
+        public void ZmianaDatyAction(object obj)
         {
-            if (_naglowek == null || !CanEdit)
+            if (_naglowek != null && CanEdit)
             {
-                return;
+                _naglowek.Execution = TerminRealizacji;
             }
+        }
 
-            await ZapiszZamowienie();
+        private void NumerZamowieniaCompletedAction(object obj)
+        {
+            if (_naglowek != null && CanEdit)
+            {
+                _naglowek.NumberClient = NumerZamowieniaKlienta ?? string.Empty;
+            }
+        }
+
+        private void UwagiCompletedAction(object obj)
+        {
+            if (_naglowek != null && CanEdit)
+            {
+                _naglowek.Comments = Uwagi ?? string.Empty;
+            }
         }
 
         /// <summary>

@@ -320,7 +320,8 @@ namespace RenveTra.ViewModel
         }
 
         /// <summary>
-        /// One page of products from skip on, with the price of the price type setting.
+        /// One page of products from skip on, with the price of the price type setting per sales
+        /// unit.
         /// </summary>
         private async Task<List<TowarDTO>> getPage(int skip)
         {
@@ -333,9 +334,15 @@ namespace RenveTra.ViewModel
 
             var lista = await towary.GetTowaryDTO(Contractor != null ? Contractor.IdKontrahenta : 0, SearchText, IloscNaStronie, skip, token);
 
+            // Prices are scaled from the base unit to the sales unit, as on the details page, since
+            // stock and order quantities are in the sales unit.
             PricesTypes priceType = StorageGlobal.BasicSettings.PriceType;
             foreach (var towar in lista)
+            {
+                towar.CenaNetto *= towar.PrzelicznikJednostkiSprzedazy;
+                towar.CenaBrutto *= towar.PrzelicznikJednostkiSprzedazy;
                 towar.Cena = priceType == PricesTypes.netto ? towar.CenaNetto : towar.CenaBrutto;
+            }
 
             return lista;
         }

@@ -4,6 +4,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Hosting.Server;
@@ -53,7 +54,9 @@ namespace ApiServer
             _app = builder.Build();
             ((IApplicationBuilder)_app).UseSoapEndpoint<IApiService>("/API-v3.0", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
             ((IApplicationBuilder)_app).UseSoapEndpoint<IApiDispatch>("/Dispatch", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
-            _app.StartAsync().GetAwaiter().GetResult();
+            // Started and stopped off the caller's thread, whose synchronization context (a UI or text
+            // host's main loop) may not be pumped while it waits.
+            Task.Run(() => _app.StartAsync()).GetAwaiter().GetResult();
 
             Port = port != 0 ? port : new Uri(_app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First()).Port;
         }
@@ -80,8 +83,11 @@ namespace ApiServer
 
         public void Dispose()
         {
-            _app.StopAsync().GetAwaiter().GetResult();
-            ((IDisposable)_app).Dispose();
+            Task.Run(async () =>
+            {
+                await _app.StopAsync();
+                await _app.DisposeAsync();
+            }).GetAwaiter().GetResult();
             if (_deleteDatabase && File.Exists(_databasePath))
                 File.Delete(_databasePath);
         }

@@ -321,7 +321,7 @@ namespace ApiServer
         {
             if (!AccountValid(accountName, token))
                 return string.Empty;
-            var address = (string)_db.Scalar("SELECT adres FROM konta WHERE nazwa = @nazwa", ("@nazwa", accountName)) ?? "http://127.0.0.1";
+            var address = (string)_db.Scalar("SELECT adres FROM konta WHERE nazwa = @nazwa", ("@nazwa", accountName)) ?? "127.0.0.1";
             return address + ":" + AccountPort(accountName, token, ownPort).ToString(CultureInfo.InvariantCulture);
         }
 

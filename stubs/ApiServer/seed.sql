@@ -2,7 +2,8 @@
 -- The server runs this file on a new, empty database at every start (see README: seed format).
 -- Dates are UTC, written 'YYYY-MM-DD HH:MM:SS'. Flags are 0/1.
 
--- API accounts. port NULL = the port this server listens on; adres NULL = 127.0.0.1.
+-- API accounts. port NULL = the port this server listens on; adres NULL = 127.0.0.1 (the load balancer
+-- answers adres:port).
 CREATE TABLE konta (nazwa TEXT PRIMARY KEY, token TEXT NOT NULL, adres TEXT, port INTEGER);
 -- Users who log in from the app.
 CREATE TABLE uzytkownicy (login TEXT PRIMARY KEY, haslo TEXT NOT NULL);
