@@ -24,36 +24,6 @@ namespace RenveTra.Tests
             _server = fixture.Server;
         }
 
-        /// <summary>
-        /// Demo mode after its first sync: contractors 1 Alfa, 2 Beta, 3 Gamma, all chosen for sync.
-        /// </summary>
-        private static TestApp Demo()
-        {
-            var app = new TestApp();
-            app.Start();
-            app.Do("tap DEMO");
-            app.Do("tap SYNCHRONIZUJ");
-            app.Do("ok");
-            return app;
-        }
-
-        /// <summary>
-        /// Logged in to the server replacement after the first sync: contractors 1 Kowalski,
-        /// 2 Nowak, 3 Zielony (4 is deleted), all three chosen for sync, with their prices.
-        /// </summary>
-        private TestApp Online()
-        {
-            var app = new TestApp();
-            app.Start("ServerAddress=127.0.0.1&ServerPort=" + _server.Port + "&AccountName=demo&AccountToken=token-demo");
-            app.Do("tap Połącz");
-            app.Do("type #Entry_UserName jan");
-            app.Do("type #Entry_Password haslo123");
-            app.Do("tap Zaloguj");
-            app.Do("tap SYNCHRONIZUJ");
-            app.Do("ok");
-            return app;
-        }
-
         private static TestApp OpenContractors(TestApp app)
         {
             app.Do("menu");
@@ -65,18 +35,15 @@ namespace RenveTra.Tests
         private static List<string> Rows() =>
             (App.Locator.ContractorsViewModel.KontrahenciSimple ?? Enumerable.Empty<KontrahentSimple>()).Select(k => k.Nazwa).ToList();
 
-        private static SQLiteConnection Database() =>
-            new SQLiteConnection(DependencyService.Get<ISQLiteConnection>().GetDataBasePath(StorageGlobal.CurrentDatabaseName));
-
         private static int Prices(long contractorId)
         {
-            using (var db = Database())
+            using (var db = TestApp.Database())
                 return db.Table<Cena>().Count(c => c.IdKontrahenta == contractorId);
         }
 
         private static void DeletePrices(long contractorId)
         {
-            using (var db = Database())
+            using (var db = TestApp.Database())
                 db.Table<Cena>().Delete(c => c.IdKontrahenta == contractorId);
         }
 
@@ -99,7 +66,7 @@ namespace RenveTra.Tests
         [Fact]
         public void J7_TapMakesTheContractorCurrentForTheMenuAndSzczegolyOpensIt()
         {
-            var app = OpenContractors(Demo());
+            var app = OpenContractors(TestApp.Demo());
             Assert.Equal(3, Rows().Count);
 
             app.Do("tap Sklep Beta");
@@ -132,7 +99,7 @@ namespace RenveTra.Tests
         [Fact]
         public void ContractorSearchByNameShortNameOrNipClearingAndRefreshReload()
         {
-            var app = OpenContractors(Demo());
+            var app = OpenContractors(TestApp.Demo());
 
             app.Do("type Szukaj delikatesy");
             app.Do("enter Szukaj");
@@ -150,7 +117,7 @@ namespace RenveTra.Tests
             app.Do("type Szukaj ");
             Assert.Equal(3, Rows().Count);
 
-            using (var db = Database())
+            using (var db = TestApp.Database())
                 db.Insert(new Kontrahent { IdKontrahenta = 9, Nazwa = "Nowy Klient", CzyUsuniety = "False" });
             app.Do("refresh " + app.Host.NumberOf(app.Host.Find<ListView>()));
             Assert.Equal(4, Rows().Count);
@@ -159,7 +126,7 @@ namespace RenveTra.Tests
         [Fact]
         public void ChoosingAContractorSyncsItsPricesWhenNotChosenForSyncOrWithoutPrices()
         {
-            var app = OpenContractors(Online());
+            var app = OpenContractors(TestApp.LoggedIn(_server));
             Assert.Equal(new[] { "Hurtownia Spożywcza Kowalski Sp. z o.o.", "Sklep Nowak", "Market Zielony Zakątek" }, Rows());
 
             // Not chosen for sync: chosen now and its prices downloaded.
@@ -188,7 +155,7 @@ namespace RenveTra.Tests
         [Fact]
         public void FailedPriceSyncOfTheChosenContractorIsReported()
         {
-            var app = OpenContractors(Online());
+            var app = OpenContractors(TestApp.LoggedIn(_server));
             DeletePrices(2);
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -206,7 +173,7 @@ namespace RenveTra.Tests
         [Fact]
         public void J8_DetailTapsCallMailAndNavigateWithTheContractorsDataAndSkipEmptyOnes()
         {
-            var app = OpenContractors(Demo());
+            var app = OpenContractors(TestApp.Demo());
             app.Do("tap Sklep Beta");
             app.Do("tap SZCZEGÓŁY");
 
@@ -224,7 +191,7 @@ namespace RenveTra.Tests
                 "[mapa] nawigacja do Kraków, ul. Długa 5/2",
             }, output.Split('\n', StringSplitOptions.RemoveEmptyEntries).Select(l => l.TrimEnd()));
 
-            using (var db = Database())
+            using (var db = TestApp.Database())
                 db.Insert(new Kontrahent { IdKontrahenta = 9, Nazwa = "Bez Danych", CzyUsuniety = "False" });
             app.Do("back");
             app.Do("back");
@@ -246,7 +213,7 @@ namespace RenveTra.Tests
         [Fact]
         public void DetailsAfterTheFirstSyncCarryTheCurrentContractorsContactData()
         {
-            var app = OpenContractors(Online());
+            var app = OpenContractors(TestApp.LoggedIn(_server));
             app.Do("tap SZCZEGÓŁY");
 
             var output = PhoneApps(() => app.Do("tap #Button_Telefon"));
@@ -257,7 +224,7 @@ namespace RenveTra.Tests
         [Fact]
         public void J9_TapTogglesTheContractorForSyncAndOdznaczClearsFromMenuAndSettings()
         {
-            var app = Demo();
+            var app = TestApp.Demo();
             app.Do("menu");
             app.Do("tap KONTRAHENCI DO SYNCHRONIZACJI");
             Assert.IsType<ContractorsToSyncPage>(app.Host.Current);
@@ -287,7 +254,7 @@ namespace RenveTra.Tests
         [Fact]
         public void FullSyncDownloadsPricesOfExactlyTheChosenContractors()
         {
-            var app = Online();
+            var app = TestApp.LoggedIn(_server);
             app.Do("menu");
             app.Do("tap KONTRAHENCI DO SYNCHRONIZACJI");
             app.Do("tap Sklep Nowak");

@@ -11,24 +11,6 @@ namespace RenveTra.Tests
 {
     public class InvoicesSettingsTests
     {
-        private static TestApp Demo()
-        {
-            var app = new TestApp();
-            app.Start();
-            app.Do("tap DEMO");
-            return app;
-        }
-
-        private static TestApp LoggedIn(ApiServerHost server)
-        {
-            var app = new TestApp();
-            app.Start("ServerAddress=127.0.0.1&ServerPort=" + server.Port + "&AccountName=demo&AccountToken=token-demo");
-            app.Do("tap Połącz");
-            app.Do("type #Entry_UserName jan");
-            app.Do("type #Entry_Password haslo123");
-            app.Do("tap Zaloguj");
-            return app;
-        }
 
         private static int CurrentVersion() =>
             int.Parse(new string(DependencyService.Get<IApplication>().Version.Where(char.IsDigit).ToArray()));
@@ -41,7 +23,7 @@ namespace RenveTra.Tests
         {
             using (var server = ApiServerHost.Start(0, ApiServerHost.DefaultSeedPath))
             {
-                var app = LoggedIn(server);
+                var app = TestApp.LoggedIn(server, sync: false);
                 StorageGlobal.CurrentContractor = new Kontrahent { IdKontrahenta = 1, Nazwa = "Kowalski" };
 
                 var printout = app.Do("tap NIEROZLICZONE FAKTURY");
@@ -60,7 +42,7 @@ namespace RenveTra.Tests
         [Fact]
         public void J14_DemoReadsTheBundledInvoices()
         {
-            var app = Demo();
+            var app = TestApp.Demo(sync: false);
 
             var printout = app.Do("tap NIEROZLICZONE FAKTURY");
 
@@ -75,7 +57,7 @@ namespace RenveTra.Tests
         public void J14_NoContractorOrServerDownAlertsAndGoesBack()
         {
             var server = ApiServerHost.Start(0, ApiServerHost.DefaultSeedPath);
-            var app = LoggedIn(server);
+            var app = TestApp.LoggedIn(server, sync: false);
 
             app.Do("tap NIEROZLICZONE FAKTURY");
             Assert.Equal("Brak kontrahenta", app.Host.PendingDialog.Message);
@@ -93,7 +75,7 @@ namespace RenveTra.Tests
         [Fact]
         public void J15_SettingsFromTheMenuAreSavedOnLeavingAndShownAgain()
         {
-            var app = Demo();
+            var app = TestApp.Demo(sync: false);
             app.Do("menu");
             app.Do("tap USTAWIENIA");
             app.Do("pick 1 brutto");
@@ -120,7 +102,7 @@ namespace RenveTra.Tests
         [Fact]
         public void SettingsShowWhatIsStoredAndKeepItOnLeaving()
         {
-            var app = Demo();
+            var app = TestApp.Demo(sync: false);
             StorageGlobal.OrderNumberCounter = 42;
             StorageGlobal.BasicSettings = new BasicSettings { PriceType = PricesTypes.netto };
             StorageGlobal.BackgroundTaskItemsSettings = new BackgroundTaskItemsSettings { Activity = true, Interval = 30 };
@@ -141,7 +123,7 @@ namespace RenveTra.Tests
         [Fact]
         public void IntervalPickerMapsToMinutesBothWays()
         {
-            var app = Demo();
+            var app = TestApp.Demo(sync: false);
             var vm = App.Locator.SettingsViewModel;
             var minutes = new[] { 15, 30, 60, 720, 1440 };
 

@@ -107,9 +107,9 @@ namespace RenveTra.Tests
         [Fact]
         public void OnlineSyncSendsMarkedOrdersAndBringsTheServerData()
         {
-            var app = LoggedIn();
+            var app = TestApp.LoggedIn(_server, sync: false);
             var order = new OrderHeader { OrderId = Guid.NewGuid(), ContractorId = 2, NumberClient = "TEST/1", Create = DateTime.Now, Execution = DateTime.Now.AddDays(1), Status = OrderStatus.createdNotSent };
-            using (var db = Database())
+            using (var db = TestApp.Database())
             {
                 db.CreateTable<OrderHeader>();
                 db.CreateTable<OrderItem>();
@@ -121,7 +121,7 @@ namespace RenveTra.Tests
 
             Assert.Equal("Zsynchronizowano", app.Host.PendingDialog.Message);
             app.Do("ok");
-            using (var db = Database())
+            using (var db = TestApp.Database())
             {
                 var sent = db.Table<OrderHeader>().Where(x => x.NumberClient == "TEST/1").Single();
                 Assert.True(sent.OrderIdSELTENIX > 1);
@@ -141,7 +141,7 @@ namespace RenveTra.Tests
         [Fact]
         public void SecondOnlineSyncIsIncrementalAndAServerDownFailsIt()
         {
-            var app = LoggedIn();
+            var app = TestApp.LoggedIn(_server, sync: false);
             app.Do("tap SYNCHRONIZUJ");
             app.Do("ok");
             Execute("DELETE FROM Towar");
@@ -164,18 +164,6 @@ namespace RenveTra.Tests
             Assert.Equal("Nie udało się synchronizować danych.", app.Host.PendingDialog.Message);
         }
 
-        private TestApp LoggedIn()
-        {
-            var app = new TestApp();
-            app.Start("ServerAddress=127.0.0.1&ServerPort=" + _server.Port + "&AccountName=demo&AccountToken=token-demo");
-            app.Do("tap Połącz");
-            app.Do("type #Entry_UserName jan");
-            app.Do("type #Entry_Password haslo123");
-            app.Do("tap Zaloguj");
-            Assert.IsType<MainPage>(app.Host.Current);
-            return app;
-        }
-
         /// <summary>
         /// One tick of the head's background sync with a 15-minute interval.
         /// </summary>
@@ -187,14 +175,9 @@ namespace RenveTra.Tests
             Assert.True(run.IsCompleted);
         }
 
-        private static SQLiteConnection Database()
-        {
-            return new SQLiteConnection(DependencyService.Get<ISQLiteConnection>().GetDataBasePath(StorageGlobal.CurrentDatabaseName));
-        }
-
         private static int Count<T>() where T : new()
         {
-            using (var db = Database())
+            using (var db = TestApp.Database())
             {
                 db.CreateTable<T>();
                 return db.Table<T>().Count();
@@ -203,7 +186,7 @@ namespace RenveTra.Tests
 
         private static void Execute(string sql)
         {
-            using (var db = Database())
+            using (var db = TestApp.Database())
             {
                 db.Execute(sql);
             }

@@ -28,7 +28,7 @@ namespace RenveTra.Tests
         [Fact]
         public void OrderWrittenWithProductsQuantitiesAndDiscountIsSavedToTheBufferWhenLeft()
         {
-            var app = LoggedIn();
+            var app = TestApp.LoggedIn(_server);
             app.Do("tap ZAMÓWIENIA");
             app.Do("tap #AddNewOrderButton");
             var zamowienie = App.Locator.NewOrderViewModel;
@@ -70,7 +70,7 @@ namespace RenveTra.Tests
             Assert.Equal(Miesiac + "1/M", naglowek.ClientNumber);
             Assert.Equal("W buforze", naglowek.StatusString);
             Assert.Equal(151.2, naglowek.Price, 2);
-            using (var db = Database())
+            using (var db = TestApp.Database())
             {
                 var zapisany = db.Find<OrderHeader>(naglowek.OrderId);
                 Assert.Equal("Dostawa po 10", zapisany.Comments);
@@ -91,7 +91,7 @@ namespace RenveTra.Tests
         [Fact]
         public void OrderSentFromTheListGetsTheServerNumberAndOpensReadOnlyWithLinesFromTheServer()
         {
-            var app = LoggedIn();
+            var app = TestApp.LoggedIn(_server);
             var orderId = Buffered("TEST/7", DateTime.Now);
             app.Do("tap ZAMÓWIENIA");
             var lista = App.Locator.OrdersViewModel;
@@ -108,7 +108,7 @@ namespace RenveTra.Tests
             Assert.Contains(app.Host.FindAll<Label>(), l => l.Text == wyslany.Number);
 
             // Without local lines the order takes them from the server, as sent.
-            using (var db = Database())
+            using (var db = TestApp.Database())
             {
                 db.Table<OrderItem>().Delete(x => x.OrderId == orderId);
             }
@@ -126,7 +126,7 @@ namespace RenveTra.Tests
         [Fact]
         public void CloneMarkToSendAndRemoveWorkOnTheBuffer()
         {
-            var app = LoggedIn();
+            var app = TestApp.LoggedIn(_server);
             var orderId = Buffered("TEST/1", DateTime.Now.AddHours(-1));
             app.Do("tap ZAMÓWIENIA");
             var lista = App.Locator.OrdersViewModel;
@@ -157,7 +157,7 @@ namespace RenveTra.Tests
         [Fact]
         public void OrdersLeftWithoutLinesAreDroppedAndNumbersFollowTheCounter()
         {
-            var app = LoggedIn();
+            var app = TestApp.LoggedIn(_server);
             var dropped = new List<string>();
             MessagingCenter.Subscribe<object, string>(this, "DeleteEmptyOrderMessage", (sender, id) => dropped.Add(id));
             try
@@ -184,7 +184,7 @@ namespace RenveTra.Tests
                 Assert.NotEqual(dropped[0], dropped[1]);
                 Assert.Equal(9, StorageGlobal.OrderNumberCounter);
                 Assert.DoesNotContain(App.Locator.OrdersViewModel.OrdersHeaders, x => x.ClientNumber != null && x.ClientNumber.StartsWith(Miesiac));
-                using (var db = Database())
+                using (var db = TestApp.Database())
                 {
                     Assert.Equal(0, db.Table<OrderHeader>().Count(x => x.Status == OrderStatus.inbuffor));
                 }
@@ -195,27 +195,13 @@ namespace RenveTra.Tests
             }
         }
 
-        private TestApp LoggedIn()
-        {
-            var app = new TestApp();
-            app.Start("ServerAddress=127.0.0.1&ServerPort=" + _server.Port + "&AccountName=demo&AccountToken=token-demo");
-            app.Do("tap Połącz");
-            app.Do("type #Entry_UserName jan");
-            app.Do("type #Entry_Password haslo123");
-            app.Do("tap Zaloguj");
-            app.Do("tap SYNCHRONIZUJ");
-            app.Do("ok");
-            Assert.Equal(1, StorageGlobal.CurrentContractor.IdKontrahenta);
-            return app;
-        }
-
         /// <summary>
         /// A buffered order of the current contractor: two coffees at 5% off.
         /// </summary>
         private static Guid Buffered(string numer, DateTime utworzone)
         {
             var order = new OrderHeader { OrderId = Guid.NewGuid(), ContractorId = 1, NumberClient = numer, Number = string.Empty, Comments = string.Empty, Create = utworzone, Execution = DateTime.Today.AddDays(1), Status = OrderStatus.inbuffor, Netto = 94.8 };
-            using (var db = Database())
+            using (var db = TestApp.Database())
             {
                 db.CreateTable<OrderHeader>();
                 db.CreateTable<OrderItem>();
@@ -227,15 +213,10 @@ namespace RenveTra.Tests
 
         private static List<OrderItem> Lines(Guid orderId)
         {
-            using (var db = Database())
+            using (var db = TestApp.Database())
             {
                 return db.Table<OrderItem>().Where(x => x.OrderId == orderId).ToList();
             }
-        }
-
-        private static SQLiteConnection Database()
-        {
-            return new SQLiteConnection(DependencyService.Get<ISQLiteConnection>().GetDataBasePath(StorageGlobal.CurrentDatabaseName));
         }
     }
 }

@@ -54,7 +54,7 @@ namespace RenveTra.Tests
         public void ProductsLoadAPageAtATimeAsTheLastRowAppears()
         {
             var app = Demo();
-            using (var db = Database())
+            using (var db = TestApp.Database())
             {
                 db.InsertAll(Enumerable.Range(1, 41).Select(i => new Towar { Uid = System.Guid.NewGuid(), IdTowaru = 1000 + i, Nazwa = "Zestaw " + i.ToString("00") }));
             }
@@ -77,7 +77,7 @@ namespace RenveTra.Tests
         [Fact]
         public void CheckedProductsGoToTheOrderPricedPerSalesUnit()
         {
-            var app = LoggedIn();
+            var app = TestApp.LoggedIn(_server);
             StorageGlobal.BasicSettings = new BasicSettings { PriceType = PricesTypes.brutto };
             app.Do("tap ZAMÓWIENIA");
             app.Do("tap #AddNewOrderButton");
@@ -106,7 +106,7 @@ namespace RenveTra.Tests
         [Fact]
         public void DetailsShowTheDiscountedPricePerSalesUnitAndTheStock()
         {
-            var app = LoggedIn();
+            var app = TestApp.LoggedIn(_server);
             app.Do("tap TOWARY");
             app.Do("tap Woda mineralna");
 
@@ -132,8 +132,8 @@ namespace RenveTra.Tests
         [Fact]
         public void PhotoTapShowsLocalElseDownloadedPhotosElseSaysThereAreNone()
         {
-            var app = LoggedIn();
-            using (var db = Database())
+            var app = TestApp.LoggedIn(_server);
+            using (var db = TestApp.Database())
             {
                 db.InsertOrReplace(new ZdjecieTowaru { Id = "103_9", IdTowaru = 103, CzyDomyslny = "True", Plik = "iVBORw0KGgo=" });
             }
@@ -164,34 +164,12 @@ namespace RenveTra.Tests
 
         private static TestApp Demo()
         {
-            var app = new TestApp();
-            app.Start();
-            app.Do("tap DEMO");
-            app.Do("tap SYNCHRONIZUJ");
-            app.Do("ok");
-            using (var db = Database())
+            var app = TestApp.Demo();
+            using (var db = TestApp.Database())
             {
                 StorageGlobal.CurrentContractor = db.Find<Kontrahent>(1L);
             }
             return app;
-        }
-
-        private TestApp LoggedIn()
-        {
-            var app = new TestApp();
-            app.Start("ServerAddress=127.0.0.1&ServerPort=" + _server.Port + "&AccountName=demo&AccountToken=token-demo");
-            app.Do("tap Połącz");
-            app.Do("type #Entry_UserName jan");
-            app.Do("type #Entry_Password haslo123");
-            app.Do("tap Zaloguj");
-            app.Do("tap SYNCHRONIZUJ");
-            app.Do("ok");
-            return app;
-        }
-
-        private static SQLiteConnection Database()
-        {
-            return new SQLiteConnection(DependencyService.Get<ISQLiteConnection>().GetDataBasePath(StorageGlobal.CurrentDatabaseName));
         }
     }
 }
