@@ -1,3 +1,5 @@
+// The platform services of this machine's head. The phone's dialer, mail and map apps are
+// stand-ins: they print what they were asked to do.
 using System;
 using System.Collections.Generic;
 using System.IO;
