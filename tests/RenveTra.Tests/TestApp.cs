@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using ApiServer;
 using Plugin.Settings;
 using RenveTra.Helpers;
 using RenveTra.Linux;
@@ -57,7 +56,7 @@ namespace RenveTra.Tests
         /// sync: contractors 1 Kowalski (current), 2 Nowak, 3 Zielony (4 is deleted), all three
         /// chosen for sync, with their prices.
         /// </summary>
-        public static TestApp LoggedIn(ApiServerHost server, bool sync = true)
+        public static TestApp LoggedIn(ApiServer.ApiServerHost server, bool sync = true)
         {
             var app = new TestApp();
             app.Start("ServerAddress=127.0.0.1&ServerPort=" + server.Port + "&AccountName=demo&AccountToken=token-demo");
