@@ -21,7 +21,11 @@ namespace FFImageLoading.Forms
             {
                 var name = value.Substring(ResourcePrefix.Length);
                 var assembly = FindAssemblyWithResource(name);
-                return ImageSource.FromStream(() => assembly.GetManifestResourceStream(name));
+                var source = ImageSource.FromStream(() => assembly.GetManifestResourceStream(name));
+                // The resource's file name (name.ext, the last two parts of its name) goes with the
+                // source, so that a host that draws no images can tell which one is shown.
+                source.AutomationId = name.Substring(name.LastIndexOf('.', Math.Max(0, name.LastIndexOf('.') - 1)) + 1);
+                return source;
             }
 
             if (Uri.TryCreate(value, UriKind.Absolute, out var uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))

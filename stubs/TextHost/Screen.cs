@@ -118,6 +118,9 @@ namespace TextHost
                 case DatePicker date:
                     _lines.Add(indent + Number(date, "date") + " " + date.Date.ToString("yyyy-MM-dd") + disabled);
                     return;
+                case Image image when !HasTap(image):
+                    AddText(indent, texts, Caption(null, image.Source));
+                    return;
                 case ActivityIndicator busy:
                     if (busy.IsRunning)
                         AddText(indent, texts, "(busy...)");
@@ -219,7 +222,7 @@ namespace TextHost
                 case FileImageSource file: return "(image " + file.File + ")";
                 case UriImageSource uri: return "(image " + uri.Uri + ")";
                 case null: return "(image)";
-                default: return "(image)";
+                default: return string.IsNullOrEmpty(image.AutomationId) ? "(image)" : "(image " + image.AutomationId + ")";
             }
         }
     }

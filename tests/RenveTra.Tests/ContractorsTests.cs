@@ -246,8 +246,10 @@ namespace RenveTra.Tests
             app.Do("tap USTAWIENIA");
             app.Do("tap Wybierz kontrahentów do synchronizacji");
             Assert.IsType<ContractorsToSyncPage>(app.Host.Current);
-            app.Do("tap Delikatesy Gamma");
+            var wiersze = app.Do("tap Delikatesy Gamma").Split('\n');
             Assert.Equal(new long?[] { 3 }, StorageGlobal.SynchronizowaniKontrahenci);
+            Assert.Contains("(image check.svg)", wiersze.Single(l => l.Contains("Delikatesy Gamma")));
+            Assert.DoesNotContain("(image check.svg)", wiersze.Single(l => l.Contains("Sklep Beta")));
             Assert.Equal(3, vm.Kontrahenci.Single(k => k.Check).IdKontrahenta);
         }
 

@@ -34,7 +34,7 @@ namespace RenveTra.Tests
             var zamowienie = App.Locator.NewOrderViewModel;
             Assert.Equal(Miesiac + "1/M", zamowienie.NumerZamowieniaKlienta);
 
-            app.Do("tap (image)");
+            app.Do("tap (image add.svg)");
             // A look at a product's details on the way must not keep the list from reloading.
             app.Do("tap Herbata czarna 100 torebek");
             app.Do("back");
@@ -170,7 +170,7 @@ namespace RenveTra.Tests
                 Assert.Equal(Miesiac + "7/M", zamowienie.NumerZamowieniaKlienta);
 
                 // Going for products and coming back with none keeps the order open.
-                app.Do("tap (image)");
+                app.Do("tap (image add.svg)");
                 app.Do("back");
                 Assert.IsType<NewOrderPage>(app.Host.Current);
                 Assert.Empty(dropped);

@@ -38,7 +38,7 @@ namespace RenveTra.Tests
             Assert.Equal("Herbata czarna 100 torebek", Assert.Single(towary.Towary).Nazwa);
 
             app.Do("scan 5901234123457");
-            app.Do("tap (image)");
+            app.Do("tap (image barcode2.svg)");
             Assert.Equal("Kawa ziarnista 1 kg", Assert.Single(towary.Towary).Nazwa);
 
             app.Do("tap Kawa ziarnista 1 kg");
@@ -81,7 +81,7 @@ namespace RenveTra.Tests
             StorageGlobal.BasicSettings = new BasicSettings { PriceType = PricesTypes.brutto };
             app.Do("tap ZAMÓWIENIA");
             app.Do("tap #AddNewOrderButton");
-            app.Do("tap (image)");
+            app.Do("tap (image add.svg)");
             var towary = App.Locator.ProductsViewModel;
 
             app.Do("tap " + (app.Host.NumberOf(towary.Towary.Single(t => t.Indeks == "WOD-004")) + 2));
