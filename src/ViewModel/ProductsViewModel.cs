@@ -19,7 +19,7 @@ namespace RenveTra.ViewModel
     /// <summary>
     /// Screen model for the current contractor's products, read a page at a time as the list
     /// scrolls. Opened from an order, the checked products are handed to the order through
-    /// StorageGlobal.PozycjeZamowienia.
+    /// StorageGlobal.PozycjeZamowienia; opened from the main page, they start a new order.
     /// </summary>
     public class ProductsViewModel : BaseViewModel
     {
@@ -239,8 +239,7 @@ namespace RenveTra.ViewModel
         }
 
         /// <summary>
-        /// Toggles one product's check. Opened from an order, the toolbar offers DODAJ while
-        /// anything is checked.
+        /// Toggles one product's check. The toolbar offers DODAJ while anything is checked.
         /// </summary>
         private void ItemsCheckAction(object obj)
         {
@@ -254,7 +253,7 @@ namespace RenveTra.ViewModel
             if (item.Check)
                 zaznaczoneTowary.Add(item);
 
-            if (ToolbarItemsList == null || _fromPage != PagesTypes.newOrder)
+            if (ToolbarItemsList == null)
                 return;
 
             ToolbarItemsList.Clear();
@@ -268,12 +267,18 @@ namespace RenveTra.ViewModel
         }
 
         /// <summary>
-        /// Hands the checked products to the order as its new lines (quantity 1) and goes back to
-        /// it.
+        /// Makes the checked products an order's new lines (quantity 1): opened from an order, hands
+        /// them to it and goes back to it; else opens a new order of the current contractor with them.
         /// </summary>
         private async void Ti_Clicked(object sender, EventArgs e)
         {
-            StorageGlobal.PozycjeZamowienia = zaznaczoneTowary.Select(x => new PozycjaZamowienia
+            if (_fromPage != PagesTypes.newOrder && StorageGlobal.CurrentContractor == null)
+            {
+                await Application.Current.MainPage.DisplayAlert("Uwaga", "Brak przypisanych kontrahentów w SELTENIX Biznes!", "Ok");
+                return;
+            }
+
+            var pozycje = zaznaczoneTowary.Select(x => new PozycjaZamowienia
             {
                 IdTowaru = x.IdTowaru,
                 IdJednostkiMiary = x.IdJednostkiMiary,
@@ -296,6 +301,12 @@ namespace RenveTra.ViewModel
             zaznaczoneTowary.Clear();
             ToolbarItemsList.Clear();
 
+            if (_fromPage != PagesTypes.newOrder)
+            {
+                await App.NavigateMasterDetail(new NewOrderPage(null, pozycje));
+                return;
+            }
+            StorageGlobal.PozycjeZamowienia = pozycje;
             await App.NavigateBackMasterDetail();
         }
 

@@ -104,6 +104,26 @@ namespace RenveTra.Tests
         }
 
         [Fact]
+        public void ProductsCheckedFromTheMainPageStartANewOrderSavedToTheBuffer()
+        {
+            var app = TestApp.LoggedIn(_server);
+            app.Do("tap TOWARY");
+            var towary = App.Locator.ProductsViewModel;
+            app.Do("tap " + (app.Host.NumberOf(towary.Towary.Single(t => t.Indeks == "CUK-003")) + 2));
+            app.Do("tap " + (app.Host.NumberOf(towary.Towary.Single(t => t.Indeks == "KAW-001")) + 2));
+            app.Do("tap DODAJ");
+
+            Assert.IsType<NewOrderPage>(app.Host.Current);
+            app.Do("back");
+            Assert.DoesNotContain(towary.Towary, t => t.Check);
+            app.Do("back");
+            app.Do("tap ZAMÓWIENIA");
+            var naglowek = App.Locator.OrdersViewModel.OrdersHeaders.First();
+            Assert.Equal("W buforze", naglowek.StatusString);
+            Assert.Equal(4 + 47.4, naglowek.Price, 2);
+        }
+
+        [Fact]
         public void DetailsShowTheDiscountedPricePerSalesUnitAndTheStock()
         {
             var app = TestApp.LoggedIn(_server);
