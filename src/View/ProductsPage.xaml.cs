@@ -46,6 +46,7 @@ namespace RenveTra.View
             base.OnAppearing();
             StorageGlobal.CantChangeContractorNow = false;
             App.Locator.ProductsViewModel.CanClear = true;
+            App.Locator.ProductsViewModel.ToolbarItemsList = this.ToolbarItems;
             if(StorageGlobal.CanExecute)
             {
                 // Runs off the UI thread; OnDisappearing cancels through CancellationTokenSource

@@ -114,8 +114,12 @@ namespace RenveTra.Tests
             app.Do("tap DODAJ");
 
             Assert.IsType<NewOrderPage>(app.Host.Current);
+            app.Do("tap (image add.svg)");
+            app.Do("back");
             app.Do("back");
             Assert.DoesNotContain(towary.Towary, t => t.Check);
+            // The page shown again offers DODAJ on its own toolbar, not on the closed one's.
+            Assert.Contains("DODAJ", app.Do("tap " + (app.Host.NumberOf(towary.Towary.Single(t => t.Indeks == "CUK-003")) + 2)));
             app.Do("back");
             app.Do("tap ZAMÓWIENIA");
             var naglowek = App.Locator.OrdersViewModel.OrdersHeaders.First();
