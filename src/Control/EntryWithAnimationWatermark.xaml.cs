@@ -99,10 +99,9 @@ namespace RenveTra.Control
         public static readonly BindableProperty WatermarkProperty = BindableProperty.Create(nameof(Watermark), typeof(string), typeof(EntryWithAnimationWatermark), string.Empty, BindingMode.OneWay);
         public static readonly BindableProperty FontSizeProperty = BindableProperty.Create(nameof(FontSize), typeof(int), typeof(EntryWithAnimationWatermark), 18, BindingMode.OneWay);
         /// <summary>
-        /// This hides the inherited WidthRequest with a separate property that this class never
-        /// reads.
+        /// This refers to the inherited WidthRequest property, so requested widths reach layout.
         /// </summary>
-        public static readonly BindableProperty WidthRequestProperty = BindableProperty.Create(nameof(WidthRequest), typeof(double), typeof(EntryWithAnimationWatermark), 0.0, BindingMode.OneWay);
+        public static readonly BindableProperty WidthRequestProperty = VisualElement.WidthRequestProperty;
 
         public string Text
         {
