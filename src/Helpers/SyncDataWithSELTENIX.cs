@@ -333,7 +333,7 @@ namespace RenveTra.Helpers
                                             IdKontrahenta =  zamowienieNaglowek.ContractorId,
                                             NumerZamowieniaKlienta = zamowienieNaglowek.NumberClient,
                                             PozycjeZamowienia = pozycjeZamowienia,
-                                            TerminRealizacji = zamowienieNaglowek.Execution.Value,
+                                            TerminRealizacji = zamowienieNaglowek.Execution ?? zamowienieNaglowek.Create ?? DateTime.Now,
                                             Uwagi = zamowienieNaglowek.Comments,
                                             SposobLiczeniaCen = (int)StorageGlobal.BasicSettings.PriceType == 0
                                                 ? "brutto"
