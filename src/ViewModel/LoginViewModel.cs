@@ -234,8 +234,9 @@ namespace RenveTra.ViewModel
 					ProgressBarIsVisible = false;
 				}
 			}
-			catch
+			catch (System.Exception ex)
 			{
+				await Application.Current.MainPage.DisplayAlert("Błąd logowania", ex.Message + "\r\n" + (ex.InnerException?.Message), "OK");
 			}
 
 			if (isOk)
