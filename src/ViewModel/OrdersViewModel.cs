@@ -822,16 +822,16 @@ namespace RenveTra.ViewModel
                     else
                     {
                         // Case-insensitive substring match on client number, number, contractor
-                        // name, comment or status text. A null field in any of these throws, and
-                        // the catch leaves the previous list in place.
+                        // name, comment or status text. A null field in any of these does not
+                        // match.
                         zamowienia =
                       zamowienia.Where(
                           x =>
-                          x.ClientNumber.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) > -1 ||
-                          x.Number.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) > -1
-                          || x.ContractorName.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) > -1
-                          || x.Comment.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) > -1
-                          || x.StatusString.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) > -1
+                          (x.ClientNumber?.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) ?? -1) > -1 ||
+                          (x.Number?.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) ?? -1) > -1
+                          || (x.ContractorName?.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) ?? -1) > -1
+                          || (x.Comment?.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) ?? -1) > -1
+                          || (x.StatusString?.IndexOf(searchText, StringComparison.OrdinalIgnoreCase) ?? -1) > -1
                           ).ToList();
 
                         if (zamowienia != null)

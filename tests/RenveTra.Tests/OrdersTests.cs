@@ -124,6 +124,24 @@ namespace RenveTra.Tests
         }
 
         [Fact]
+        public void SearchFindsAnOrderWhileAnotherHasNoRemarks()
+        {
+            var app = TestApp.LoggedIn(_server);
+            Buffered("TEST/3", DateTime.Now);
+            // The server's order as the sync stores one sent without remarks.
+            using (var db = TestApp.Database())
+            {
+                var zSerwera = db.Table<OrderHeader>().Single(x => x.NumberClient == "K/1/2024");
+                zSerwera.Comments = null;
+                db.Update(zSerwera);
+            }
+            app.Do("tap ZAMÓWIENIA");
+            app.Do("type Szukaj TEST/3");
+            app.Do("enter Szukaj");
+            Assert.Equal("TEST/3", Assert.Single(App.Locator.OrdersViewModel.OrdersHeaders).ClientNumber);
+        }
+
+        [Fact]
         public void CloneMarkToSendAndRemoveWorkOnTheBuffer()
         {
             var app = TestApp.LoggedIn(_server);
