@@ -520,7 +520,7 @@ namespace RenveTra.ViewModel
                                                 IdKontrahenta = naglowek.ContractorId,
                                                 NumerZamowieniaKlienta = naglowek.NumberClient,
                                                 PozycjeZamowienia = itemsS,
-                                                TerminRealizacji = naglowek.Execution.Value,
+                                                TerminRealizacji = naglowek.Execution ?? naglowek.Create ?? DateTime.Now,
                                                 Uwagi = naglowek.Comments
                                             };
                                             long idZamowienaNowego =
