@@ -137,30 +137,30 @@ namespace RenveTra.ViewModel
 							var existsServer = await _serverApi.Get(x => x.KodInstalacji == kodInstalacji);
 							if (existsServer != null && existsServer.Count > 0)
 							{
-								var tName1 = new Uri(StorageGlobal.CurrentServerFullAddress);
-								var curr = existsServer.First().ServerId;
-								StorageGlobal.CurrentServerId = curr.ToString();
+								var serverUri = new Uri(StorageGlobal.CurrentServerFullAddress);
+								var existingServerId = existsServer.First().ServerId;
+								StorageGlobal.CurrentServerId = existingServerId.ToString();
 
 								var tempServer = existsServer.First();
-								tempServer.ServerAddress = string.Format("{0}://{1}", tName1.Scheme, tName1.Host);
-								tempServer.ServerPort = tName1.Port.ToString();
+								tempServer.ServerAddress = string.Format("{0}://{1}", serverUri.Scheme, serverUri.Host);
+								tempServer.ServerPort = serverUri.Port.ToString();
 								await _serverApi.Update(tempServer, true);
 							}
 							else
 							{
-								var aa = Guid.NewGuid();
-								StorageGlobal.CurrentServerId = aa.ToString();
+								var newServerId = Guid.NewGuid();
+								StorageGlobal.CurrentServerId = newServerId.ToString();
 
 								if (StorageGlobal.IsAzure)
 								{
-									var tName1 = new Uri(StorageGlobal.CurrentServerFullAddress);
+									var serverUri = new Uri(StorageGlobal.CurrentServerFullAddress);
 									await _serverApi.Insert(new ServerApi()
 									{
-										ServerId = aa,
+										ServerId = newServerId,
 										AccountName = StorageGlobal.CurrentAccountName,
 										AccountToken = StorageGlobal.CurrentAccountToken,
-										ServerAddress = string.Format("{0}://{1}", tName1.Scheme, tName1.Host),
-										ServerPort = tName1.Port.ToString(),
+										ServerAddress = string.Format("{0}://{1}", serverUri.Scheme, serverUri.Host),
+										ServerPort = serverUri.Port.ToString(),
 										KodInstalacji = kodInstalacji
 									}, true);
 								}
@@ -168,7 +168,7 @@ namespace RenveTra.ViewModel
 								{
 									await _serverApi.Insert(new ServerApi()
 									{
-										ServerId = aa,
+										ServerId = newServerId,
 										AccountName = StorageGlobal.CurrentAccountName,
 										AccountToken = StorageGlobal.CurrentAccountToken,
 										ServerAddress = StorageGlobal.CurrentServerAddress,
@@ -195,8 +195,8 @@ namespace RenveTra.ViewModel
 						var existsUser = await _users.Get(x => x.UserName == this.UserName && x.ServerId == currentServerId);
 						if (existsUser != null && existsUser.Count > 0)
 						{
-							var aa = existsUser.First().UserId;
-							StorageGlobal.CurrentUserId = aa.ToString();
+							var userId = existsUser.First().UserId;
+							StorageGlobal.CurrentUserId = userId.ToString();
 							StorageGlobal.CurrentDatabaseName = existsUser.First().DataBaseName;
 
 							var tempUser = existsUser.First();
@@ -206,20 +206,20 @@ namespace RenveTra.ViewModel
 						}
 						else
 						{
-							var bb = Guid.NewGuid();
-							var cc = Guid.NewGuid().ToString().Replace("-", "");
+							var newUserId = Guid.NewGuid();
+							var dataBaseName = Guid.NewGuid().ToString().Replace("-", "");
 
-							var aa = await _users.Insert(new User()
+							await _users.Insert(new User()
 							{
-								DataBaseName = cc,
+								DataBaseName = dataBaseName,
 								LastUpdate = null,
 								Password = Password,
 								ServerId = currentServerId,
-								UserId = bb,
+								UserId = newUserId,
 								UserName = UserName
 							}, true);
-							StorageGlobal.CurrentUserId = bb.ToString();
-							StorageGlobal.CurrentDatabaseName = cc;
+							StorageGlobal.CurrentUserId = newUserId.ToString();
+							StorageGlobal.CurrentDatabaseName = dataBaseName;
 						}
 
 						isOk = true;
