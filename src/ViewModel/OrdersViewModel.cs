@@ -207,18 +207,18 @@ namespace RenveTra.ViewModel
             {
                 ToolbarItemsList.Clear();
 
-                ToolbarItem ti1 = new ToolbarItem();
+                ToolbarItem doWyslania = new ToolbarItem();
 
                 // Only UWP gets an icon; on other platforms the toolbar item shows text alone.
                 if (Device.RuntimePlatform == "UWP")
                 {
-                    ti1.Icon = new FileImageSource() { File = "sent.png" };
+                    doWyslania.Icon = new FileImageSource() { File = "sent.png" };
                 }
 
-                ti1.Text = "DO WYSŁANIA";
-                ti1.Clicked += Ti_Clicked;
+                doWyslania.Text = "DO WYSŁANIA";
+                doWyslania.Clicked += DoWyslania_Clicked;
 
-                ToolbarItemsList.Add(ti1);
+                ToolbarItemsList.Add(doWyslania);
             }
             else
             {
@@ -226,7 +226,7 @@ namespace RenveTra.ViewModel
             }
         }
 
-        private async void Ti1_Clicked(object sender, EventArgs e)
+        private async void Usun_Clicked(object sender, EventArgs e)
         {
             try
             {
@@ -301,21 +301,21 @@ namespace RenveTra.ViewModel
                     {
                         ToolbarItemsList.Clear();
                         // usuń
-                        ToolbarItem ti2 = new ToolbarItem();
-                        ToolbarItem ti = new ToolbarItem();
-                        ti.Text = "USUŃ";
-                        ti.Clicked += Ti1_Clicked;
-                        ToolbarItemsList.Add(ti);
+                        ToolbarItem doWyslania = new ToolbarItem();
+                        ToolbarItem usun = new ToolbarItem();
+                        usun.Text = "USUŃ";
+                        usun.Clicked += Usun_Clicked;
+                        ToolbarItemsList.Add(usun);
 
                         if (Device.RuntimePlatform == "UWP")
                         {
-                            ti2.Icon = new FileImageSource() { File = "sent.png" };
+                            doWyslania.Icon = new FileImageSource() { File = "sent.png" };
                         }
 
-                        ti2.Text = "DO WYSŁANIA";
-                        ti2.Clicked += Ti_Clicked;
+                        doWyslania.Text = "DO WYSŁANIA";
+                        doWyslania.Clicked += DoWyslania_Clicked;
 
-                        ToolbarItemsList.Add(ti2);
+                        ToolbarItemsList.Add(doWyslania);
                     }
                 }
                 else
@@ -333,7 +333,7 @@ namespace RenveTra.ViewModel
 
        
 
-        private async void Ti_Clicked(object sender, EventArgs e)
+        private async void DoWyslania_Clicked(object sender, EventArgs e)
         {
             this.ProgressBarIsVisible = true;
             try

@@ -259,10 +259,10 @@ namespace RenveTra.ViewModel
             ToolbarItemsList.Clear();
             if (zaznaczoneTowary.Count > 0)
             {
-                ToolbarItem ti = new ToolbarItem();
-                ti.Text = "DODAJ";
-                ti.Clicked += Ti_Clicked;
-                ToolbarItemsList.Add(ti);
+                ToolbarItem dodaj = new ToolbarItem();
+                dodaj.Text = "DODAJ";
+                dodaj.Clicked += Dodaj_Clicked;
+                ToolbarItemsList.Add(dodaj);
             }
         }
 
@@ -270,7 +270,7 @@ namespace RenveTra.ViewModel
         /// Makes the checked products an order's new lines (quantity 1): opened from an order, hands
         /// them to it and goes back to it; else opens a new order of the current contractor with them.
         /// </summary>
-        private async void Ti_Clicked(object sender, EventArgs e)
+        private async void Dodaj_Clicked(object sender, EventArgs e)
         {
             if (_fromPage != PagesTypes.newOrder && StorageGlobal.CurrentContractor == null)
             {
