@@ -59,7 +59,7 @@ namespace RenveTra.Tests
         }
 
         [Fact]
-        public void J2_ConnectWithEmptyPortTakesItFromTheDispatcherAndOpensLogin()
+        public void ConnectWithEmptyPortTakesItFromTheDispatcherAndOpensLogin()
         {
             var app = Connected(port: string.Empty);
 
@@ -71,7 +71,7 @@ namespace RenveTra.Tests
         }
 
         [Fact]
-        public void J4_LogInOpensMasterPageWithServerAndUserRows()
+        public void LogInOpensMasterPageWithServerAndUserRows()
         {
             var app = LoggedInAttempt("haslo123");
 

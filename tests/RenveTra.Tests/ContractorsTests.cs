@@ -64,7 +64,7 @@ namespace RenveTra.Tests
         }
 
         [Fact]
-        public void J7_TapMakesTheContractorCurrentForTheMenuAndSzczegolyOpensIt()
+        public void TapMakesTheContractorCurrentForTheMenuAndSzczegolyOpensIt()
         {
             var app = OpenContractors(TestApp.Demo());
             Assert.Equal(3, Rows().Count);
@@ -171,7 +171,7 @@ namespace RenveTra.Tests
         }
 
         [Fact]
-        public void J8_DetailTapsCallMailAndNavigateWithTheContractorsDataAndSkipEmptyOnes()
+        public void DetailTapsCallMailAndNavigateWithTheContractorsDataAndSkipEmptyOnes()
         {
             var app = OpenContractors(TestApp.Demo());
             app.Do("tap Sklep Beta");
@@ -222,7 +222,7 @@ namespace RenveTra.Tests
         }
 
         [Fact]
-        public void J9_TapTogglesTheContractorForSyncAndOdznaczClearsFromMenuAndSettings()
+        public void TapTogglesTheContractorForSyncAndOdznaczClearsFromMenuAndSettings()
         {
             var app = TestApp.Demo();
             app.Do("menu");

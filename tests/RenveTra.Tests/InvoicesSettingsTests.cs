@@ -19,7 +19,7 @@ namespace RenveTra.Tests
             printout.Split('\n').Single(l => l.Contains(numer));
 
         [Fact]
-        public void J14_ServerInvoicesOfTheContractorMostOverdueFirstWithSums()
+        public void ServerInvoicesOfTheContractorMostOverdueFirstWithSums()
         {
             using (var server = ApiServerHost.Start(0, ApiServerHost.DefaultSeedPath))
             {
@@ -40,7 +40,7 @@ namespace RenveTra.Tests
         }
 
         [Fact]
-        public void J14_DemoReadsTheBundledInvoices()
+        public void DemoReadsTheBundledInvoices()
         {
             var app = TestApp.Demo(sync: false);
 
@@ -54,7 +54,7 @@ namespace RenveTra.Tests
         }
 
         [Fact]
-        public void J14_NoContractorOrServerDownAlertsAndGoesBack()
+        public void NoContractorOrServerDownAlertsAndGoesBack()
         {
             var server = ApiServerHost.Start(0, ApiServerHost.DefaultSeedPath);
             var app = TestApp.LoggedIn(server, sync: false);
@@ -73,7 +73,7 @@ namespace RenveTra.Tests
         }
 
         [Fact]
-        public void J15_SettingsFromTheMenuAreSavedOnLeavingAndShownAgain()
+        public void SettingsFromTheMenuAreSavedOnLeavingAndShownAgain()
         {
             var app = TestApp.Demo(sync: false);
             app.Do("menu");
@@ -145,7 +145,7 @@ namespace RenveTra.Tests
         }
 
         [Fact]
-        public void J1_UpgradeShowsTheNoticeWithBothVersionsUntilReinstalled()
+        public void UpgradeShowsTheNoticeWithBothVersionsUntilReinstalled()
         {
             var app = new TestApp();
             var current = CurrentVersion();
