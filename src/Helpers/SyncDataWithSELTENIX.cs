@@ -306,7 +306,7 @@ namespace RenveTra.Helpers
                                             zamowieniaSkladnikiNowe.Select(p => new PozycjaZamowienia
                                             {
                                                 Rabat = (decimal)p.Discount,
-                                                CenaBrutto = (int)StorageGlobal.BasicSettings.PriceType == 0 
+                                                CenaBrutto = StorageGlobal.BasicSettings.PriceType == PricesTypes.brutto 
                                                     ? (decimal)p.Brutto
                                                     : decimal.Zero,
                                                 CenaNetto = StorageGlobal.BasicSettings.PriceType ==  PricesTypes.netto
@@ -335,7 +335,7 @@ namespace RenveTra.Helpers
                                             PozycjeZamowienia = pozycjeZamowienia,
                                             TerminRealizacji = zamowienieNaglowek.Execution ?? zamowienieNaglowek.Create ?? DateTime.Now,
                                             Uwagi = zamowienieNaglowek.Comments,
-                                            SposobLiczeniaCen = (int)StorageGlobal.BasicSettings.PriceType == 0
+                                            SposobLiczeniaCen = StorageGlobal.BasicSettings.PriceType == PricesTypes.brutto
                                                 ? "brutto"
                                                 : "netto"
                                     };

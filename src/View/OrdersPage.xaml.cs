@@ -64,10 +64,10 @@ namespace RenveTra.View
 				// before loading starts; returning false stops it repeating.
 				Device.StartTimer(TimeSpan.FromMilliseconds(100), () =>
 				{
-					Task.Run((Func<Task>)(async () =>
+					Task.Run(async () =>
 					{
 						await ((OrdersViewModel)BindingContext).Execute();
-					}));
+					});
 
 
 
