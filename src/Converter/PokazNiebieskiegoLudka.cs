@@ -11,12 +11,9 @@ namespace RenveTra.Converter
     {
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            var isNotNull = value != null ? 1 : 0;
             // The cast is reached only when value is not null, so a null binding never throws
             // here.
-            var isSynced = isNotNull != 0 ? ((KontrahentSimple)value).Check == false && ((KontrahentSimple)value).Sync == true ? 1 : 0 : 0;
-
-            return 0 != (isNotNull & isSynced);
+            return value != null && ((KontrahentSimple)value).Check == false && ((KontrahentSimple)value).Sync == true;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)

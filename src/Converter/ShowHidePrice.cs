@@ -17,10 +17,10 @@ namespace RenveTra.Converter
             // the casts throw.
             if ((Enum.PricesTypes)value != Enum.PricesTypes.nie_wyswietlaj_cen_wogole)
             {
-                return ((ShowPriceParameterSetting)parameter == ShowPriceParameterSetting.only_currency ? 1 : 0) != 0;
+                return (ShowPriceParameterSetting)parameter == ShowPriceParameterSetting.only_currency;
             }
 
-            return ((ShowPriceParameterSetting)parameter == ShowPriceParameterSetting.dont_show_at_all ? 1 : 0) != 0;
+            return (ShowPriceParameterSetting)parameter == ShowPriceParameterSetting.dont_show_at_all;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
