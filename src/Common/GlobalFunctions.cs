@@ -38,9 +38,7 @@ namespace RenveTra.Common
 
                var number = StorageGlobal.OrderNumberCounter++;
 
-                string paczkaOrderNumber = $"{terminalDescription}/{DateTime.Now.Year}/{DateTime.Now.Month}/{number}/M";
-
-                return paczkaOrderNumber;
+                return $"{terminalDescription}/{DateTime.Now.Year}/{DateTime.Now.Month}/{number}/M";
 
             }
             else
@@ -48,8 +46,7 @@ namespace RenveTra.Common
                 Random randi = new Random();
                 // Without login data, the number is the sum of two draws of 1..24999, which gives
                 // 2..49998. It is padded to five digits, so 42 becomes "00042".
-                string paczkaOrderNumber = $"LG/{DateTime.Now.Year}/{DateTime.Now.Month}/{(randi.Next(1, 25000) + randi.Next(1, 25000)).ToString("00000")}/M";
-                return paczkaOrderNumber;
+                return $"LG/{DateTime.Now.Year}/{DateTime.Now.Month}/{(randi.Next(1, 25000) + randi.Next(1, 25000)).ToString("00000")}/M";
             }
             
         }

@@ -381,10 +381,8 @@ namespace RenveTra.ViewModel
 
                                 if (!StorageGlobal.IsDemoMode)
                                 {
-                                    var t = new Helpers.Delegates.WriteToProgressBar(WriteProgressBarMessage);
-
-                                    var sync = new SyncDataWithSELTENIX();
-                                    var status = await sync.SyncPrices(_sqliteConnection, _exchangeData, Kontrahent.IdKontrahenta, t);
+                                                                        var sync = new SyncDataWithSELTENIX();
+                                    var status = await sync.SyncPrices(_sqliteConnection, _exchangeData, Kontrahent.IdKontrahenta, WriteProgressBarMessage);
 
                                     // On UWP no alert is shown after syncing; the outcome is
                                     // visible only through the progress text.
@@ -413,10 +411,8 @@ namespace RenveTra.ViewModel
                                 // contractor; a count of zero or less triggers the sync.
                                 if (await _ceny.Count(x => x.IdKontrahenta == Kontrahent.IdKontrahenta) <= 0)
                                 {
-                                    var t = new Helpers.Delegates.WriteToProgressBar(WriteProgressBarMessage);
-
-                                    var sync = new SyncDataWithSELTENIX();
-                                    var status = await sync.SyncPrices(_sqliteConnection, _exchangeData, Kontrahent.IdKontrahenta, t);
+                                                                        var sync = new SyncDataWithSELTENIX();
+                                    var status = await sync.SyncPrices(_sqliteConnection, _exchangeData, Kontrahent.IdKontrahenta, WriteProgressBarMessage);
 
                                     if (Xamarin.Forms.Device.RuntimePlatform != Device.UWP)
                                     {
