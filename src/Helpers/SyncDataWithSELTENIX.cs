@@ -368,15 +368,15 @@ namespace RenveTra.Helpers
                                             // The order is read back by its server id only to take
                                             // the document number the server gave it; in demo mode
                                             // a random number from 100 to 999998 is used instead.
-                                            var pozycjeZamówienia =
+                                            var zamowienieZSerwera =
                                                 isDemo
                                                 ? new ServiceReference_Main.Zamowienie
                                                     {Numer = new Random().Next(100, 999999).ToString()}
                                                 : await exchangeData.PozycjeZamowieniaPobierz(idSeltenix);
 
-                                            if (pozycjeZamówienia != null)
+                                            if (zamowienieZSerwera != null)
                                             {
-                                                zamowienieNaglowek.Number = pozycjeZamówienia.Numer;
+                                                zamowienieNaglowek.Number = zamowienieZSerwera.Numer;
 
                                                 await _zamowieniaNaglowki.Update(zamowienieNaglowek);
                                             }
