@@ -14,7 +14,7 @@ namespace ApiServer
     {
         /// <summary>
         /// The solution and element names the app runs through Sys_WykonajElementRozwiazania (the
-        /// app's Const.APINames.Mobile and Const.MobileElements).
+        /// app's Const.APINames.Mobile and the Element constants of Service/ExchangeData.cs).
         /// </summary>
         public const string MobileSolution = "SELTENIX-MobileAPI-v1.0";
 
