@@ -381,7 +381,7 @@ namespace RenveTra.ViewModel
 
                                 if (!StorageGlobal.IsDemoMode)
                                 {
-                                                                        var sync = new SyncDataWithSELTENIX();
+                                    var sync = new SyncDataWithSELTENIX();
                                     var status = await sync.SyncPrices(_sqliteConnection, _exchangeData, Kontrahent.IdKontrahenta, WriteProgressBarMessage);
 
                                     // On UWP no alert is shown after syncing; the outcome is
@@ -411,7 +411,7 @@ namespace RenveTra.ViewModel
                                 // contractor; a count of zero or less triggers the sync.
                                 if (await _ceny.Count(x => x.IdKontrahenta == Kontrahent.IdKontrahenta) <= 0)
                                 {
-                                                                        var sync = new SyncDataWithSELTENIX();
+                                    var sync = new SyncDataWithSELTENIX();
                                     var status = await sync.SyncPrices(_sqliteConnection, _exchangeData, Kontrahent.IdKontrahenta, WriteProgressBarMessage);
 
                                     if (Xamarin.Forms.Device.RuntimePlatform != Device.UWP)
