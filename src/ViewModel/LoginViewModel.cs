@@ -2,6 +2,7 @@ namespace RenveTra.ViewModel
 {
 	using System;
 	using System.Linq;
+	using System.Security.Cryptography;
 	using Xamarin.Forms;
 	using Model;
 	using Common;
@@ -180,12 +181,14 @@ namespace RenveTra.ViewModel
 							}
 						}
 
+						var passwordHash = HashPassword(Password);
+
 						StorageGlobal.CurrentLoginData = new CurrentLoginData()
 						{
 							ServerAccountName = StorageGlobal.CurrentAccountName,
 							ServerToken = StorageGlobal.CurrentAccountToken,
 							UserLogin = UserName,
-							UserPassword = Password
+							UserPassword = passwordHash
 						};
 
 						var currentServerId = Guid.Parse(StorageGlobal.CurrentServerId);
@@ -200,7 +203,7 @@ namespace RenveTra.ViewModel
 							StorageGlobal.CurrentDatabaseName = existsUser.First().DataBaseName;
 
 							var tempUser = existsUser.First();
-							tempUser.Password = this.Password;
+							tempUser.Password = passwordHash;
 
 							await _users.Update(tempUser, true);
 						}
@@ -213,7 +216,7 @@ namespace RenveTra.ViewModel
 							{
 								DataBaseName = dataBaseName,
 								LastUpdate = null,
-								Password = Password,
+								Password = passwordHash,
 								ServerId = currentServerId,
 								UserId = newUserId,
 								UserName = UserName
@@ -241,6 +244,18 @@ namespace RenveTra.ViewModel
 
 			if (isOk)
 				Application.Current.MainPage = new MasterPage();
+		}
+
+		/// <summary>
+		/// Salted PBKDF2 hash of the password, kept on the device in its place:
+		/// iterations, salt and hash, the last two in base64.
+		/// </summary>
+		private static string HashPassword(string password)
+		{
+			const int iterations = 100000;
+			var salt = RandomNumberGenerator.GetBytes(16);
+			var hash = Rfc2898DeriveBytes.Pbkdf2(password, salt, iterations, HashAlgorithmName.SHA256, 32);
+			return string.Format("{0}.{1}.{2}", iterations, Convert.ToBase64String(salt), Convert.ToBase64String(hash));
 		}
 	}
 }

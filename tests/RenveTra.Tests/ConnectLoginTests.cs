@@ -87,7 +87,9 @@ namespace RenveTra.Tests
                 Assert.Equal("jan", user.UserName);
                 Assert.Equal(server.ServerId, user.ServerId);
                 Assert.Equal(StorageGlobal.CurrentDatabaseName, user.DataBaseName);
+                Assert.DoesNotContain("haslo123", user.Password);
             }
+            Assert.DoesNotContain("haslo123", File.ReadAllText(Path.Combine(app.DataFolder, "settings.json")));
         }
 
         [Fact]
